@@ -1,0 +1,24 @@
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Attributes;
+namespace Pellatia.Platform.OnScreenKeyboard;
+
+/// <summary>
+/// Values are explicit and contiguous from 0; keep them fixed, since the numbers may be passed
+/// across the Il2Cpp boundary.
+/// </summary>
+public enum EInputScope
+{
+    Default = 0,
+    Url = 1,
+    EmailSmtpAddress = 2,
+    Number = 3,
+    Password = 4,
+    TelephoneNumber = 5,
+    Alphanumeric = 6,
+    Search = 7,
+    Alphabet = 8,
+}

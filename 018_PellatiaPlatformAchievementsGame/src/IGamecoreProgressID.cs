@@ -1,0 +1,10 @@
+namespace Pellatia.Platform.Achievements.Gamecore
+{
+    /// <summary>
+    /// Platform-specific progress identifier, kept separate from achievement identifiers.
+    /// </summary>
+    public interface IGamecoreProgressID : IProgressID
+    {
+        string ID { get; }
+    }
+}

@@ -21,4 +21,10 @@ public enum EInputScope
     Alphanumeric = 6,
     Search = 7,
     Alphabet = 8,
+    AlphanumericHalfWidth = 9,
+    NameOrPhoneNumber = 10,
+    EmailNameOrAddress = 11,
+    Path = 12,
+    Native = 13,
+    PhoneNumber = 14,
 }

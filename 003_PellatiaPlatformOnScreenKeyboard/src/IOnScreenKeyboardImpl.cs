@@ -57,8 +57,14 @@ public class IOnScreenKeyboardImpl : Il2CppObjectBase
     }
 
     /// <summary>
-    /// The only constructor. Instances always wrap an existing native object that implements the
-    /// interface.
+    /// For a managed implementation: it gets a native object of its own.
+    /// </summary>
+    protected IOnScreenKeyboardImpl()
+    {
+    }
+
+    /// <summary>
+    /// Wraps an existing native object that implements the interface.
     /// </summary>
     public IOnScreenKeyboardImpl(IntPtr pointer)
         : base(pointer)

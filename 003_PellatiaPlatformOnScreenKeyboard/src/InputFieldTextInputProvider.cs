@@ -11,7 +11,7 @@ namespace Pellatia.Platform.OnScreenKeyboard;
 /// Text-input provider for input fields; the parameterless constructor creates a fresh native
 /// instance.
 /// </summary>
-public class InputFieldTextInputProvider : TextInputProvider
+public abstract class InputFieldTextInputProvider : TextInputProvider
 {
     private static readonly nint NativeMethodInfoPtr__ctor_Protected_Void_0;
 

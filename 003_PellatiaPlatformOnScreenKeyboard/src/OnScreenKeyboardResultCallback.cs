@@ -31,6 +31,18 @@ public sealed class OnScreenKeyboardResultCallback : Il2CppSystem.MulticastDeleg
         NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OnScreenKeyboardResultCallback>.NativeClassPtr, 100663323);
     }
 
+    public unsafe void Invoke(bool confirmed, string text)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        // Two slots in the native parameter order: the address of the bool, then the string.
+        var intPtr = stackalloc IntPtr[2];
+        intPtr[0] = (IntPtr)(&confirmed);
+        intPtr[1] = IL2CPP.ManagedStringToIl2Cpp(text);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Boolean_String_0,
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void EndInvoke(Il2CppSystem.IAsyncResult result)

@@ -204,6 +204,17 @@ public class OSKTextInputProvider : TextInputProvider
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
+    public override unsafe void SetText(string text, bool triggerCallbacks)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exc;
+        IntPtr* ptr = stackalloc IntPtr[2];
+        *ptr = IL2CPP.ManagedStringToIl2Cpp(text);
+        ptr[1] = (IntPtr)(&triggerCallbacks);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetText_Public_Virtual_Void_String_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1228010, XrefRangeEnd = 1228018, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe OSKTextInputProvider() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OSKTextInputProvider>.NativeClassPtr))

@@ -14,4 +14,5 @@ public class TextInputCompleteEvent : UnityEvent<bool, string>
 {
 	// Public constructors
 	public TextInputCompleteEvent() : base() { }
+	public TextInputCompleteEvent(IntPtr pointer) : base(pointer) { }
 }

@@ -7,6 +7,10 @@ namespace Pellatia.Platform.OnScreenKeyboard;
 
 public abstract class TextInputProvider : MonoBehaviour
 {
+	protected TextInputProvider() { }
+
+	protected TextInputProvider(System.IntPtr pointer) : base(pointer) { }
+
 	// Public abstract methods
 	public abstract void SetEnabled();
 	public abstract void SetDisabled();
@@ -16,4 +20,5 @@ public abstract class TextInputProvider : MonoBehaviour
 	/// </summary>
 	public abstract void Activate(TextInputCompleteEvent completeEvent, TextValueChangedEvent valueChangeEvent);
 	public abstract void Deactivate();
+	public abstract void SetText(string text, bool triggerCallbacks);
 }

@@ -14,4 +14,5 @@ public class TextValueChangedEvent : UnityEvent<bool, string>
 {
 	// Public constructors
 	public TextValueChangedEvent() : base() { }
+	public TextValueChangedEvent(IntPtr pointer) : base(pointer) { }
 }

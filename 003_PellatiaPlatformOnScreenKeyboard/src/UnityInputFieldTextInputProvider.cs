@@ -61,6 +61,14 @@ public partial class UnityInputFieldTextInputProvider : InputFieldTextInputProvi
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
+    public override unsafe void SetText(string text, bool triggerCallbacks)
+    {
+        IntPtr* b = stackalloc IntPtr[2] { Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(text), (IntPtr)(&triggerCallbacks) };
+        IntPtr exception;
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_SetText_Public_Virtual_Void_String_Boolean_0), this.Pointer, (void**)b, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1228157, XrefRangeEnd = 1228158, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe UnityInputFieldTextInputProvider() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<UnityInputFieldTextInputProvider>.NativeClassPtr))

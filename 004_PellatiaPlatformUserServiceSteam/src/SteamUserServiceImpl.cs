@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Injection;
-using AddUser;
+using static Pellatia.Platform.UserService.AddUser;
 using Pellatia.Platform.User.Steam;
 using Pellatia.Input;
 

@@ -26,7 +26,7 @@ namespace Pellatia.Platform.Entitlements.Steam
                     {
                         this.m_Products[i].m_Owned = true;
                         this.LogProducts();
-                        refreshCallback();
+                        refreshCallback.Invoke();
                         return;
                     }
                 }

@@ -1,4 +1,5 @@
 using System;
+using Il2CppSystem.Collections.Generic;
 
 namespace SaveExtensions
 {

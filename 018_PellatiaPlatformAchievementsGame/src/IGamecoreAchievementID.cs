@@ -3,8 +3,12 @@ namespace Pellatia.Platform.Achievements.Gamecore
     /// <summary>
     /// Platform-specific achievement identifier; the shared layer sees it as IAchievementID.
     /// </summary>
-    public interface IGamecoreAchievementID : IAchievementID
+    public abstract class IGamecoreAchievementID : IAchievementID
     {
-        string ID { get; }
+        protected IGamecoreAchievementID(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public abstract string ID { get; }
     }
 }

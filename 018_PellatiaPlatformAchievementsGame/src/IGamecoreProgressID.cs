@@ -3,8 +3,12 @@ namespace Pellatia.Platform.Achievements.Gamecore
     /// <summary>
     /// Platform-specific progress identifier, kept separate from achievement identifiers.
     /// </summary>
-    public interface IGamecoreProgressID : IProgressID
+    public abstract class IGamecoreProgressID : IProgressID
     {
-        string ID { get; }
+        protected IGamecoreProgressID(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public abstract string ID { get; }
     }
 }

@@ -85,7 +85,7 @@ namespace Pellatia.Platform.OnScreenKeyboard.Steam
             // On failure the callback runs immediately with false, and Show still returns true, so
             // callers must rely on the callback rather than the return value.
             m_State = State.NotShowing;
-            callback(false, defaultText);
+            callback.Invoke(false, defaultText);
 
             return true;
         }

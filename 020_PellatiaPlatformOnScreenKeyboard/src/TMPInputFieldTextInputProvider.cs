@@ -78,7 +78,7 @@ namespace Pellatia.Platform.OnScreenKeyboard.TextMeshPro
       // the events passed in this call and listeners never stack.
       if (m_OnEndCallback == null)
       {
-        m_OnEndCallback = (text) =>
+        m_OnEndCallback = new UnityEngine.Events.UnityAction<string>((text) =>
         {
           Debug.Log("On end editing input field.");
           completeEvent?.Invoke(false, text);
@@ -87,14 +87,14 @@ namespace Pellatia.Platform.OnScreenKeyboard.TextMeshPro
           // because this is invoked before the On Submit, we need a delay on reactivating the TMP input locally
           m_ReactivationTime = Time.realtimeSinceStartup + kReactivationPeriod;
           m_State = State.Idle;
-        };
+        });
 
         m_InputField.onEndEdit.AddListener(m_OnEndCallback);
       }
 
       if (m_OnSubmitCallback == null)
       {
-        m_OnSubmitCallback = (text) =>
+        m_OnSubmitCallback = new UnityEngine.Events.UnityAction<string>((text) =>
         {
           // Read before Deactivate, which disables the field; a cancel then reports completion as
           // unsuccessful.
@@ -111,17 +111,17 @@ namespace Pellatia.Platform.OnScreenKeyboard.TextMeshPro
           // because this is invoked after the On End, we need a delay on reactivating the TMP input locally
           m_ReactivationTime = Time.realtimeSinceStartup + kReactivationPeriod;
           m_State = State.Idle;
-        };
+        });
 
         m_InputField.onSubmit.AddListener(m_OnSubmitCallback);
       }
 
       if (m_OnValueChangedCallback == null)
       {
-        m_OnValueChangedCallback = (text) =>
+        m_OnValueChangedCallback = new UnityEngine.Events.UnityAction<string>((text) =>
         {
           valueChangedEvent?.Invoke(!m_InputField.wasCanceled, text);
-        };
+        });
 
         m_InputField.onValueChanged.AddListener(m_OnValueChangedCallback);
       }

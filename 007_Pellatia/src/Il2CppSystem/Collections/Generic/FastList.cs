@@ -188,6 +188,16 @@ namespace Il2CppSystem.Collections.Generic
         {
         }
 
+        /// <summary>
+        /// A list over a copy of the given elements: the native object is constructed, then its backing
+        /// array and Count are set to hold them.
+        /// </summary>
+        public FastList(T[] items) : this()
+        {
+            _items = items;
+            Count = items.Length;
+        }
+
         [CallerCount(1980)]
         [CachedScanResults(RefRangeStart = 1208804, RefRangeEnd = 1210784, XrefRangeStart = 1208777, XrefRangeEnd = 1208804, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public FastList() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FastList<T>>.NativeClassPtr))

@@ -10,6 +10,23 @@ public partial class UnityInputService<TDeviceId, TDeviceIdProvider, TInputActio
 {
     public sealed partial class __c__DisplayClass70_0 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_excludedControls;
+        private static readonly IntPtr NativeFieldInfoPtr_cancelWithInput;
+        private static readonly IntPtr NativeFieldInfoPtr_deviceType;
+
+        static __c__DisplayClass70_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass70_0>.NativeClassPtr = GetNestedClass("<>c__DisplayClass70_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass70_0>.NativeClassPtr);
+            NativeFieldInfoPtr_excludedControls = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass70_0>.NativeClassPtr, "excludedControls");
+            NativeFieldInfoPtr_cancelWithInput = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass70_0>.NativeClassPtr, "cancelWithInput");
+            NativeFieldInfoPtr_deviceType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass70_0>.NativeClassPtr, "deviceType");
+        }
+
+        public __c__DisplayClass70_0(IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// The getter reads the native field slot at the runtime-reported offset, and the setter
         /// writes it through the GC write barrier. A native null comes back as managed null.

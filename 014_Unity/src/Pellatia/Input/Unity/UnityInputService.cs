@@ -156,6 +156,45 @@ namespace Pellatia.Input.Unity
             NativeMethodInfoPtr_SetActionMapEnabled_Public_Virtual_Final_New_Void_Int32_Boolean_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663374);
         }
 
+        /// <summary>
+        /// Wraps an existing native service without running any native constructor.
+        /// </summary>
+        public UnityInputService(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        /// <summary>
+        /// A nested native class closed over this service's own four type arguments, in declaration
+        /// order, as InputActionState does.
+        /// </summary>
+        private static IntPtr GetNestedClass(string name)
+        {
+            static Il2CppSystem.Type TypeOf(IntPtr nativeClass) => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(nativeClass));
+            Il2CppSystem.Type nested = TypeOf(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UnityInputService<TDeviceId, TDeviceIdProvider, TInputActionTypes, TInputActionMapTypes>>.NativeClassPtr, name));
+            return IL2CPP.il2cpp_class_from_type(nested.MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+            {
+                TypeOf(Il2CppClassPointerStore<TDeviceId>.NativeClassPtr),
+                TypeOf(Il2CppClassPointerStore<TDeviceIdProvider>.NativeClassPtr),
+                TypeOf(Il2CppClassPointerStore<TInputActionTypes>.NativeClassPtr),
+                TypeOf(Il2CppClassPointerStore<TInputActionMapTypes>.NativeClassPtr)
+            })).TypeHandle.value);
+        }
+
+        /// <summary>
+        /// The native per-user record that m_Users holds; nothing reads its members from managed code.
+        /// </summary>
+        public sealed class User : Il2CppSystem.Object
+        {
+            static User()
+            {
+                Il2CppClassPointerStore<User>.NativeClassPtr = GetNestedClass("User");
+            }
+
+            public User(IntPtr pointer) : base(pointer)
+            {
+            }
+        }
+
         // Field Info
         public static readonly IntPtr NativeFieldInfoPtr__autoEngagingDeviceId;
         /// <summary>

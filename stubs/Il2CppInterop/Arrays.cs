@@ -66,7 +66,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         {
         }
 
-        public Il2CppStructArray(T[] arr) : this(arr.Length)
+        public Il2CppStructArray(T[] arr) : this((long)arr.Length)
         {
             for (var i = 0; i < arr.Length; i++) this[i] = arr[i];
         }
@@ -90,7 +90,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         {
         }
 
-        public Il2CppReferenceArray(T[] arr) : this(arr.Length)
+        public Il2CppReferenceArray(T[] arr) : this((long)arr.Length)
         {
             for (var i = 0; i < arr.Length; i++) this[i] = arr[i];
         }
@@ -114,7 +114,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         {
         }
 
-        public Il2CppStringArray(string[] arr) : this(arr.Length)
+        public Il2CppStringArray(string[] arr) : this((long)arr.Length)
         {
             for (var i = 0; i < arr.Length; i++) this[i] = arr[i];
         }

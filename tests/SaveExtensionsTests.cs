@@ -18,4 +18,28 @@ public class SaveExtensionsTests
         Array.Fill(longer, (byte)0xFF, bytes.Length, 16);
         Assert.Equal(text, Compression.DecompressString(longer, bytes.Length));
     }
+
+    [Fact]
+    public void Base64_EncodesByteFastList_AndDecodesItBack()
+    {
+        var list = new FastList<byte>(new byte[] { 1, 2, 3 });
+        Assert.Equal("AQID", list.ToBase64Span().ToString());
+        Assert.Equal(4, list.CalculateBase64Size());
+
+        var buffer = new char[6];
+        Assert.Equal("AQID", list.ToBase64Span(buffer, 2).ToString());
+        Assert.Equal("\0\0AQID", new string(buffer));
+
+        var decoded = FastListExtensions.FromBase64Span("AQID");
+        Assert.Equal(3, decoded.Count);
+        Assert.Equal(new byte[] { 1, 2, 3 }, (byte[])decoded._items);
+        Assert.Equal(1, FastListExtensions.GetDecodedByteCount("AQ=="));
+    }
+
+    [Fact]
+    public void ToBase64Span_BufferTooSmallAfterOffset_Throws()
+    {
+        var list = new FastList<byte>(new byte[] { 1, 2, 3 });
+        Assert.Throws<ArgumentException>(() => list.ToBase64Span(new char[5], 2));
+    }
 }

@@ -31,7 +31,7 @@ namespace Pellatia.Performance
 
         public void OnUpdate(float deltaTime)
         {
-            if (!_initialized || !_isCapturing || _performanceStatsRecorder == null)
+            if (!_initialized || _performanceStatsRecorder == null)
             {
                 return;
             }

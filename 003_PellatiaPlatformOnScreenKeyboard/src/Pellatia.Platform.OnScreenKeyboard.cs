@@ -260,7 +260,6 @@ public class OSKTextInputProvider : TextInputProvider
         NativeMethodInfoPtr_SetDisabled_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OSKTextInputProvider>.NativeClassPtr, 100663330);
         NativeMethodInfoPtr_Activate_Public_Virtual_Void_TextInputCompleteEvent_TextValueChangedEvent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OSKTextInputProvider>.NativeClassPtr, 100663331);
         NativeMethodInfoPtr_Deactivate_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OSKTextInputProvider>.NativeClassPtr, 100663332);
-        // This handle is resolved but no wrapper method in this class uses it.
         NativeMethodInfoPtr_SetText_Public_Virtual_Void_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OSKTextInputProvider>.NativeClassPtr, 100663333);
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OSKTextInputProvider>.NativeClassPtr, 100663334);
     }

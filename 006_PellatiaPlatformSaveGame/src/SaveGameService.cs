@@ -356,7 +356,7 @@ namespace Pellatia.Platform.SaveGame
             nint* arguments = null;
             // Generic native methods cannot be invoked through the open handle. This call uses the
             // cached closed handle from a MethodInfoStoreGeneric class.
-            nint returned = IL2CPP.il2cpp_runtime_invoke(SaveGameService<TSegment>.MethodInfoStoreGeneric_RegisterSegment_Public_Virtual_Final_New_Int32_0.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_RegisterSegment_Public_Virtual_Final_New_Int32_0<TSegment>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)IL2CPP.il2cpp_object_unbox(returned);
         }
@@ -1388,14 +1388,14 @@ namespace Pellatia.Platform.SaveGame
         /// type argument. The static initialiser runs once, on first use, so the reflection round
         /// trip is paid only once per instantiation.
         /// </summary>
-        private sealed class MethodInfoStoreGeneric_RegisterSegment_Public_Virtual_Final_New_Int32_0
+        private sealed class MethodInfoStoreGeneric_RegisterSegment_Public_Virtual_Final_New_Int32_0<TSegment>
         {
             /// <summary>
             /// Goes from the open method handle to a reflection object, calls MakeGenericMethod,
             /// and converts the result back to a native method handle that il2cpp_runtime_invoke
             /// can call.
             /// </summary>
-            internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_RegisterSegment_Public_Virtual_Final_New_Int32_0, Il2CppClassPointerStore<SaveGameService<TPlatformIOImpl>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]{Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TPlatformIOImpl>.NativeClassPtr))}))));
+            internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_RegisterSegment_Public_Virtual_Final_New_Int32_0, Il2CppClassPointerStore<SaveGameService<TPlatformIOImpl>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]{Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TSegment>.NativeClassPtr))}))));
         }
 
         /// <summary>

@@ -95,10 +95,21 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
             for (var i = 0; i < arr.Length; i++) this[i] = arr[i];
         }
 
+        /// <summary>Value-type wrappers' elements lie inline, as il2cpp lays them out: read as a boxed copy, written by copying the value in.</summary>
         public override T this[int index]
         {
-            get => Il2CppObjectPool.Get<T>(*(IntPtr*)ElementAddress(index, IntPtr.Size));
-            set => *(IntPtr*)ElementAddress(index, IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            get
+            {
+                var element = NativeRuntime.Class(Il2CppClassPointerStore<T>.NativeClassPtr);
+                if (element.IsValueType) return Il2CppObjectPool.Get<T>(NativeRuntime.Box(element, ElementAddress(index, element.ValueSize)));
+                return Il2CppObjectPool.Get<T>(*(IntPtr*)ElementAddress(index, IntPtr.Size));
+            }
+            set
+            {
+                var element = NativeRuntime.Class(Il2CppClassPointerStore<T>.NativeClassPtr);
+                if (element.IsValueType) Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), ElementAddress(index, element.ValueSize), element.ValueSize, element.ValueSize);
+                else *(IntPtr*)ElementAddress(index, IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            }
         }
 
         public static implicit operator Il2CppReferenceArray<T>(T[] arr) => arr == null ? null : new Il2CppReferenceArray<T>(arr);

@@ -54,9 +54,15 @@ namespace Il2CppInterop.Runtime
             Buffer.MemoryCopy((void*)NativeRuntime.StaticData(f), value, f.Size, f.Size);
         }
 
+        /// <summary>As in il2cpp, a reference field is set from the object pointer itself, a value field from the value's address.</summary>
         public static void il2cpp_field_static_set_value(IntPtr field, void* value)
         {
             var f = NativeRuntime.Field(field);
+            if (NativeRuntime.FieldType(f.Owner, f.Name) is { } t && !t.IsValueType && !typeof(Il2CppSystem.ValueType).IsAssignableFrom(t))
+            {
+                *(IntPtr*)NativeRuntime.StaticData(f) = (IntPtr)value;
+                return;
+            }
             Buffer.MemoryCopy(value, (void*)NativeRuntime.StaticData(f), f.Size, f.Size);
         }
 

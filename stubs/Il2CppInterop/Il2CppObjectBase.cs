@@ -74,6 +74,8 @@ namespace Il2CppInterop.Runtime.Runtime
                     return t.IsInstanceOfType(m) ? m : throw new InvalidCastException("The native object is a managed " + m.GetType() + ", not " + t);
                 if (Wrappers.TryGetValue(ptr, out var w) && w.TryGetTarget(out var o) && t.IsInstanceOfType(o)) return o;
             }
+            var own = NativeRuntime.ClassOfObject(ptr)?.ManagedType;
+            if ((t.IsAbstract || t.IsInterface) && own != null && !own.IsAbstract && t.IsAssignableFrom(own)) t = own;
             if (t.IsAbstract || t.IsInterface)
                 throw new InvalidCastException("No managed " + t + " stands behind native object 0x" + ptr.ToString("x"));
             return Activator.CreateInstance(t, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new object[] { ptr }, null);

@@ -36,6 +36,12 @@ namespace Il2CppInterop.Runtime
 
         public T This<T>() where T : Il2CppObjectBase => Il2CppObjectPool.Get<T>(Self);
 
+        /// <summary>For a method of a value type, whose instance is the unboxed data: the box around it, for GetField / SetField.</summary>
+        public IntPtr SelfBox => Self - NativeRuntime.HeaderSize;
+
+        /// <summary>The same for a by-reference value argument: a wrapper made on it writes through to the caller's value.</summary>
+        public IntPtr ArgumentBox(int index) => _args[index] - NativeRuntime.HeaderSize;
+
         /// <summary>Full names of the classes that a generic method was closed over.</summary>
         public string[] GenericArguments => _method.GenericArguments.Select(c => c.FullName).ToArray();
 
@@ -69,6 +75,9 @@ namespace Il2CppInterop.Runtime
         public static T GetField<T>(IntPtr obj, string name) where T : unmanaged => *(T*)FieldAddress(obj, name);
 
         public static void SetField<T>(IntPtr obj, string name, T value) where T : unmanaged => *(T*)FieldAddress(obj, name) = value;
+
+        /// <summary>A value-type field held inside an object, as a box-shaped pointer: a wrapper made on it reads and writes the field in place.</summary>
+        public static IntPtr FieldBox(IntPtr obj, string name) => FieldAddress(obj, name) - NativeRuntime.HeaderSize;
 
         public static string GetStringField(IntPtr obj, string name) => NativeRuntime.ReadString(GetField<IntPtr>(obj, name));
 

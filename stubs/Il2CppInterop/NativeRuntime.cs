@@ -196,7 +196,7 @@ namespace Il2CppInterop.Runtime
             if (c == null || c.ManagedType != null) return;
             c.ManagedType = t;
             var bt = t.BaseType;
-            if (bt == null || !typeof(Il2CppObjectBase).IsAssignableFrom(bt) || bt == typeof(Il2CppObjectBase)) return;
+            if (bt == null || bt.ContainsGenericParameters || !typeof(Il2CppObjectBase).IsAssignableFrom(bt) || bt == typeof(Il2CppObjectBase)) return;
             var parent = Class(ClassPtrOf(bt));
             if (parent == null || parent == c) return;
             c.Parent = parent;
@@ -228,15 +228,18 @@ namespace Il2CppInterop.Runtime
         }
 
         /// <summary>The width of the value that the wrapper reads under the field's name.</summary>
-        private static int FieldSize(NativeClass c, string name)
+        private static int FieldSize(NativeClass c, string name) => FieldType(c, name) is { } t ? SizeOfValue(t) : IntPtr.Size;
+
+        /// <summary>The type the wrapper reads under the field's name ("&lt;X&gt;k__BackingField" under "_X_k__BackingField"), or null.</summary>
+        public static Type FieldType(NativeClass c, string name)
         {
             const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
             for (var t = c.ManagedType; t != null; t = t.BaseType)
             {
-                var p = t.GetProperty(name, all | BindingFlags.DeclaredOnly);
-                if (p != null) return SizeOfValue(p.PropertyType);
+                var p = t.GetProperty(name, all | BindingFlags.DeclaredOnly) ?? t.GetProperty(name.Replace('<', '_').Replace('>', '_'), all | BindingFlags.DeclaredOnly);
+                if (p != null) return p.PropertyType;
             }
-            return IntPtr.Size;
+            return null;
         }
 
         public static int SizeOfValue(Type t)

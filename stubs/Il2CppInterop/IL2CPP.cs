@@ -44,7 +44,8 @@ namespace Il2CppInterop.Runtime
         public static IntPtr il2cpp_class_from_type(IntPtr type) =>
             NativeRuntime.ClassFromType(type)?.Ptr ?? throw new ArgumentException("No native type at 0x" + type.ToString("x"), nameof(type));
 
-        public static void il2cpp_runtime_class_init(IntPtr klass) => ClassOrThrow(klass).Initialised = true;
+        /// <summary>The stand-in keeps no native static constructors; the class is only checked.</summary>
+        public static void il2cpp_runtime_class_init(IntPtr klass) => ClassOrThrow(klass);
 
         public static uint il2cpp_field_get_offset(IntPtr field) => (uint)NativeRuntime.Field(field).Offset;
 
@@ -70,13 +71,9 @@ namespace Il2CppInterop.Runtime
 
         public static IntPtr il2cpp_object_new(IntPtr klass) => NativeRuntime.NewObject(ClassOrThrow(klass));
 
-        public static IntPtr il2cpp_object_get_class(IntPtr obj) => NativeRuntime.ClassOfObject(obj)?.Ptr ?? IntPtr.Zero;
-
         public static IntPtr il2cpp_object_unbox(IntPtr obj) => NativeRuntime.Unbox(obj);
 
         public static IntPtr il2cpp_value_box(IntPtr klass, IntPtr data) => NativeRuntime.Box(ClassOrThrow(klass), (void*)data);
-
-        public static IntPtr il2cpp_array_new(IntPtr elementTypeInfo, ulong length) => NativeRuntime.NewArray(ClassOrThrow(elementTypeInfo), (long)length);
 
         public static IntPtr il2cpp_method_get_object(IntPtr method, IntPtr refclass) => NativeRuntime.ReflectionObject(NativeRuntime.Method(method));
 

@@ -14,9 +14,7 @@ namespace Il2CppInterop.Runtime.InteropTypes
 
         public IntPtr Pointer => _pointer;
 
-        public IntPtr ObjectClass => IL2CPP.il2cpp_object_get_class(_pointer);
-
-        public bool WasCollected => false;
+        public IntPtr ObjectClass => NativeRuntime.ClassOfObject(_pointer)?.Ptr ?? IntPtr.Zero;
 
         public Il2CppObjectBase(IntPtr pointer)
         {
@@ -110,11 +108,8 @@ namespace Il2CppInterop.Runtime
 
     public class Il2CppException : Exception
     {
-        public IntPtr NativeException { get; }
-
         public Il2CppException(IntPtr exception) : base(NativeRuntime.ExceptionMessage(exception))
         {
-            NativeException = exception;
         }
 
         public static void RaiseExceptionIfNecessary(IntPtr returnedException)

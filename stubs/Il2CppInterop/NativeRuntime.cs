@@ -24,7 +24,6 @@ namespace Il2CppInterop.Runtime
         public int NextOffset = NativeRuntime.HeaderSize;
         public readonly Dictionary<string, NativeField> Fields = new();
         public readonly Dictionary<int, NativeMethod> Methods = new();
-        public bool Initialised;
 
         public IntPtr TypePtr => Ptr + 8;
 
@@ -41,13 +40,6 @@ namespace Il2CppInterop.Runtime
                 if (ManagedType != null && ManagedType.IsValueType) return NativeRuntime.SizeOfUnmanaged(ManagedType);
                 return Math.Max(NextOffset - NativeRuntime.HeaderSize, IntPtr.Size);
             }
-        }
-
-        public bool IsAssignableTo(NativeClass other)
-        {
-            for (var c = this; c != null; c = c.Parent)
-                if (c == other || c.GenericDefinition != null && c.GenericDefinition == other) return true;
-            return false;
         }
     }
 

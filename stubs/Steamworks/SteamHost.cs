@@ -48,7 +48,7 @@ namespace Steamworks
         public static (EGamepadTextInputMode Mode, EGamepadTextInputLineMode LineMode, string Description, uint MaxChars, string ExistingText)? LastGamepadTextInput { get; private set; }
 
         /// <summary>The DLC list in index order, as GetDLCCount / BGetDLCDataByIndex report it.</summary>
-        public static IReadOnlyList<(uint AppId, bool Available, string Name, bool Readable)> Dlcs
+        internal static IReadOnlyList<(uint AppId, bool Available, string Name, bool Readable)> Dlcs
         {
             get { lock (Gate) return DlcList.ToArray(); }
         }

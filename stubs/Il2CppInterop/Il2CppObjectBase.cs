@@ -16,10 +16,15 @@ namespace Il2CppInterop.Runtime.InteropTypes
 
         public IntPtr ObjectClass => NativeRuntime.ClassOfObject(_pointer)?.Ptr ?? IntPtr.Zero;
 
+        /// <summary>
+        /// A wrapper of a native object. A managed subclass that has no pointer constructor of its own
+        /// (made with new over a wrapper's object) is kept as the object behind that pointer.
+        /// </summary>
         public Il2CppObjectBase(IntPtr pointer)
         {
             _pointer = pointer;
-            Il2CppObjectPool.Register(this, false);
+            var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic;
+            Il2CppObjectPool.Register(this, GetType().GetConstructor(flags, new[] { typeof(IntPtr) }) == null);
         }
 
         /// <summary>A managed-created object: it gets a native object of its own class, and that pointer gives it back.</summary>

@@ -17,10 +17,6 @@ namespace UnityEngine.UI
     /// <summary>The uGUI input field; only passed around by pointer.</summary>
     public class InputField : MonoBehaviour
     {
-        public InputField()
-        {
-        }
-
         public InputField(IntPtr pointer) : base(pointer)
         {
         }
@@ -29,10 +25,6 @@ namespace UnityEngine.UI
     /// <summary>The uGUI text label; only passed around by pointer.</summary>
     public class Text : MonoBehaviour
     {
-        public Text()
-        {
-        }
-
         public Text(IntPtr pointer) : base(pointer)
         {
         }
@@ -41,10 +33,6 @@ namespace UnityEngine.UI
     /// <summary>The uGUI button; only passed around by pointer.</summary>
     public class Button : MonoBehaviour
     {
-        public Button()
-        {
-        }
-
         public Button(IntPtr pointer) : base(pointer)
         {
         }

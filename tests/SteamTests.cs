@@ -85,6 +85,7 @@ public class SteamTests
 
         Assert.True(keyboard.IsSupported());
         Assert.True(keyboard.Show("Name", "Player", 16, false, EInputScope.Password, callback));
+        Assert.True(((IOnScreenKeyboardImpl)keyboard).IsShowing());
         Assert.Equal((EGamepadTextInputMode.k_EGamepadTextInputModePassword, EGamepadTextInputLineMode.k_EGamepadTextInputLineModeSingleLine, "Name", 16u, "Player"), SteamHost.LastGamepadTextInput);
 
         SteamHost.EnteredText = "Alice";
@@ -105,7 +106,7 @@ public class SteamTests
         SteamHost.IsSteamDeck = deck;
         SteamHost.IsBigPicture = bigPicture;
         SteamHost.Fail = fail;
-        Assert.Equal(expected, new SteamOnScreenKeyboardImpl().IsSupported());
+        Assert.Equal(expected, ((IOnScreenKeyboardImpl)new SteamOnScreenKeyboardImpl()).IsSupported());
     }
 
     [Fact]

@@ -34,7 +34,7 @@ namespace Pellatia.Platform.OnScreenKeyboard.Steam
         /// Any exception from SteamUtils is treated as "not on Steam", so callers get false instead
         /// of a throw.
         /// </summary>
-        public bool IsSupported()
+        public override bool IsSupported()
         {
             try
             {
@@ -51,7 +51,7 @@ namespace Pellatia.Platform.OnScreenKeyboard.Steam
             return false;
         }
 
-        public bool IsShowing()
+        public override bool IsShowing()
         {
             // HasResult counts as showing, so a new Show is refused until Update has delivered the
             // previous result.

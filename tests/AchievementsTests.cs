@@ -108,8 +108,8 @@ public class AchievementsTests
         Assert.Equal(new[] { "null ctor", "init", "null`1 ctor", "update", "null`3 ctor", "null cleanup" }, log);
 
         log.Clear();
-        NativeHost.Define("Game.dll", "Game", "AchThing", 100663308, c => NativeHost.String("steam:" + Name(c.Self)));
-        NativeHost.Define("Game.dll", "Game", "AchThing", 100663309, c => NativeHost.String("progress:" + Name(c.Self)));
+        NativeHost.Implement<ISteamAchievementID>("Game.dll", "Game", "AchThing", 100663308, c => NativeHost.String("steam:" + Name(c.Self)));
+        NativeHost.Implement<ISteamProgressID>("Game.dll", "Game", "AchThing", 100663309, c => NativeHost.String("progress:" + Name(c.Self)));
         NativeHost.Define(SteamAsm, SteamNs, "SteamAchievementsImpl", 100663307, c => { NativeHost.SetField(c.Self, "m_timer", 2.5f); return IntPtr.Zero; });
         NativeHost.Define(SteamAsm, SteamNs, "SteamAchievementsImpl", 100663299, Log(log, "steam init"));
         NativeHost.Define(SteamAsm, SteamNs, "SteamAchievementsImpl", 100663303, Log(log, "steam cleanup"));

@@ -41,7 +41,7 @@ public class EngagementTests
         Define(100663321, engage);
         Define(100663376, engage);
         Define(100663325, c => NativeHost.Box(c.Object<IDeviceId>(0).Pointer == device.Pointer));
-        NativeHost.Define("Game.dll", "Game", "Validator", 100663338, c => NativeHost.Box(c.Pointer(0) == device.Pointer));
+        NativeHost.Implement<IDeviceEngagementValidator>("Game.dll", "Game", "Validator", 100663338, c => NativeHost.Box(c.Pointer(0) == device.Pointer));
         IUser newUser = null;
         Define(100663330, c => { newUser = c.Object<DeviceAssociation>(0).m_NewUser; return IntPtr.Zero; });
 

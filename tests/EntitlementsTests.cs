@@ -39,9 +39,9 @@ public class EntitlementsTests
         var log = new List<string>();
         var listeners = new List<IntPtr>();
         var changed = new List<string>();
-        NativeHost.Define("Game.dll", "Game", "EntThing", 100663340, c => NativeHost.String("app:" + Name(c.Self)));
-        NativeHost.Define("Game.dll", "Game", "EntThing", 100663341, c => NativeHost.String("product:" + Name(c.Self)));
-        NativeHost.Define("Game.dll", "Game", "EntThing", 100663325, c => { changed.Add(Name(c.Self)); return IntPtr.Zero; });
+        NativeHost.Implement<INullAppIdProvider>("Game.dll", "Game", "EntThing", 100663340, c => NativeHost.String("app:" + Name(c.Self)));
+        NativeHost.Implement<INullProductIdProvider>("Game.dll", "Game", "EntThing", 100663341, c => NativeHost.String("product:" + Name(c.Self)));
+        NativeHost.Implement<IEntitlementListener>("Game.dll", "Game", "EntThing", 100663325, c => { changed.Add(Name(c.Self)); return IntPtr.Zero; });
         DefineService(100663314, c => { NativeHost.SetField(c.Self, "m_Impl", NativeHost.New(Asm, Ns, "NullEntitlementsImpl")); return IntPtr.Zero; });
         DefineService(100663303, c => { log.Add("start"); return IntPtr.Zero; });
         DefineService(100663304, c => { log.Add("cleanup"); return IntPtr.Zero; });

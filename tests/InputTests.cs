@@ -166,7 +166,8 @@ public unsafe class InputTests
             NativeHost.SetField(c.Self, "<OperationCount>k__BackingField", 3);
             return IntPtr.Zero;
         });
-        foreach (var (token, field) in new[] { (100663317, "<ActionId>k__BackingField"), (100663309, "<ActionId>k__BackingField"),
+        NativeHost.Implement<IInputRebindAction>(UnityAsm, UnityNs, "UnityInputRebindAction", 100663317, c => NativeHost.Box(NativeHost.GetField<int>(c.Self, "<ActionId>k__BackingField")));
+        foreach (var (token, field) in new[] { (100663309, "<ActionId>k__BackingField"),
                      (100663311, "<CurrentOperationIndex>k__BackingField"), (100663313, "<OperationCount>k__BackingField") })
             NativeHost.Define<UnityInputRebindAction>(token, c => NativeHost.Box(NativeHost.GetField<int>(c.Self, field)));
         var rebind = new UnityInputRebindAction();

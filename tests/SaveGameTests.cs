@@ -53,7 +53,9 @@ public unsafe class SaveGameTests
         Body(100663425, "update", c => { NativeHost.SetField(c.Self, "m_State", SaveGameServiceState.Mount); return IntPtr.Zero; });
         Body(100663490, "busy", c => NativeHost.Box(NativeHost.GetField<SaveGameServiceState>(c.Self, "m_State") != SaveGameServiceState.Idle));
         Body(100663491, "segmentBusy", c => NativeHost.Box(false));
-        Body(100663423, "register", c => { segmentTypes = c.GenericArguments; segmentOwner = c.ClassName; return NativeHost.Box(2); });
+        Func<NativeCall, IntPtr> register = c => { segmentTypes = c.GenericArguments; segmentOwner = c.ClassName; return NativeHost.Box(2); };
+        Body(100663423, "register", register);
+        Body(100663338, "register", register); // ISaveGameService.RegisterSegment<TSegment>
         Body(100663476, "close", c => NativeHost.Box(true));
         Body(100663485, "resetSegments");
         Body(100663489, "reset");
@@ -82,6 +84,9 @@ public unsafe class SaveGameTests
         Assert.Equal(2, service.RegisterSegment<SaveGameServiceSaveSegment>());
         Assert.Equal(new[] { "Pellatia.Platform.SaveGame.SaveGameServiceSaveSegment" }, segmentTypes);
         Assert.Contains("SaveGameService`1[Pellatia.Platform.SaveGame.NullSaveGameIO]", segmentOwner);
+        segmentTypes = null;
+        Assert.Equal(2, new ISaveGameService(service.Pointer).RegisterSegment<SaveGameServiceSaveSegment>());
+        Assert.Equal(new[] { "Pellatia.Platform.SaveGame.SaveGameServiceSaveSegment" }, segmentTypes);
         Assert.True(service.CloseSlot());
         service.ResetSegments();
         service.Reset();
@@ -95,7 +100,7 @@ public unsafe class SaveGameTests
         Assert.Equal(SaveGameServiceState.Mount, service.m_State);
         Assert.IsType<NullSaveGameIO>(service.m_PImpl);
         Assert.Equal((-1, 1), (SaveGameService<NullSaveGameIO>.k_InvalidSlotIndex, SaveGameService<NullSaveGameIO>.k_ProjectSegmentsStartIndex));
-        Assert.Equal(new[] { "ctor", "start", "user", "init", "initialised", "user", "busy", "update", "busy", "segmentBusy", "register", "close",
+        Assert.Equal(new[] { "ctor", "start", "user", "init", "initialised", "user", "busy", "update", "busy", "segmentBusy", "register", "register", "close",
             "resetSegments", "reset", "cleanup", "error", "globalError", "segmentError" }, calls);
     }
 

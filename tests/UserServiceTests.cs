@@ -139,6 +139,10 @@ public class UserServiceTests
         Assert.Equal(new[] { "Succeeded 2 True True" }, callbacks);
         var result = new AddUser.Result<NullUser, NullDeviceId> { m_State = AddUser.State.Failed, m_Message = "cancelled" };
         Assert.Equal("Failed: cancelled", result.ToString());
+        AddUser.Request<NullUser, NullDeviceId>.None = new AddUser.Request<NullUser, NullDeviceId> { m_UserIndex = -1, m_Options = AddUser.Options.AllowGuests };
+        var none = new AddUser.Request<NullUser, NullDeviceId>();
+        unsafe { IL2CPP.il2cpp_field_static_get_value(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AddUser.Request<NullUser, NullDeviceId>>.NativeClassPtr, "None"), (void*)IL2CPP.il2cpp_object_unbox(none.Pointer)); }
+        Assert.Equal((-1, AddUser.Options.AllowGuests), (none.m_UserIndex, none.m_Options));
 
         DeviceAssociation received = null;
         impl.add_OnDeviceAssociationChanged((Action<DeviceAssociation>)(a => received = a));

@@ -44,6 +44,9 @@ public class UserTests
 
         NativeHost.Define(SteamAsm, SteamNs, "SteamUser", 100663300, c => NativeHost.Box(NativeHost.GetField<CSteamID>(c.Self, "<SteamID>k__BackingField")));
         NativeHost.Define(SteamAsm, SteamNs, "SteamUser", 100663302, c => NativeHost.String(NativeHost.GetStringField(c.Self, "<Username>k__BackingField")));
+        NativeHost.Define(SteamAsm, SteamNs, "SteamUser", 100663304, c => NativeHost.String("Display " + NativeHost.GetStringField(c.Self, "<Username>k__BackingField")));
+        NativeHost.Implement<IUser>(SteamAsm, SteamNs, "SteamUser", 100663299, c => NativeHost.String("IUser " + NativeHost.GetStringField(c.Self, "<Username>k__BackingField")));
+        NativeHost.Implement<IUser>(SteamAsm, SteamNs, "SteamUser", 100663300, c => NativeHost.String("IUser display"));
         NativeHost.Define(SteamAsm, SteamNs, "SteamUser", 100663303, c => { NativeHost.SetStringField(c.Self, "<Username>k__BackingField", c.String(0)); return IntPtr.Zero; });
         NativeHost.Define(SteamAsm, SteamNs, "SteamUser", 100663310, c =>
             NativeHost.Box(NativeHost.GetField<ulong>(c.Pointer(0), "<SteamID>k__BackingField") == NativeHost.GetField<ulong>(c.Pointer(1), "<SteamID>k__BackingField")));
@@ -52,7 +55,8 @@ public class UserTests
         var steam = steamUser(76561198000000001);
         steam.Username = "Carol";
         Assert.Equal(76561198000000001UL, steam.SteamID.m_SteamID);
-        Assert.Equal(("Carol", "Carol"), (steam.Username, steam._Username_k__BackingField));
+        Assert.Equal(("Carol", "Carol", "Display Carol"), (steam.Username, steam._Username_k__BackingField, steam.DisplayName));
+        Assert.Equal(("IUser Carol", "IUser display"), (new IUser(steam.Pointer).Username, new IUser(steam.Pointer).DisplayName));
         Assert.True(steam == steamUser(76561198000000001));
         Assert.False(steam == steamUser(76561198000000002));
     }

@@ -58,6 +58,12 @@ namespace Il2CppInterop.Runtime
         public static void Define<T>(int token, Func<NativeCall, IntPtr> body) =>
             NativeRuntime.GetMethod(NativeRuntime.Class(Il2CppClassPointerStore<T>.NativeClassPtr), token).Body = body;
 
+        /// <summary>Defines the body that a named class runs for TDeclaring's virtual or interface method: kept apart from the class's own
+        /// methods, whose tokens may be the same numbers in another assembly.</summary>
+        public static void Implement<TDeclaring>(string assembly, string namespaze, string className, int token, Func<NativeCall, IntPtr> body) =>
+            NativeRuntime.Implement(NativeRuntime.GetClass(assembly, namespaze, className),
+                NativeRuntime.GetMethod(NativeRuntime.Class(Il2CppClassPointerStore<TDeclaring>.NativeClassPtr), token)).Body = body;
+
         public static IntPtr Box<T>(T value) where T : unmanaged =>
             NativeRuntime.Box(NativeRuntime.Class(Il2CppClassPointerStore<T>.NativeClassPtr), &value);
 

@@ -24,6 +24,8 @@ namespace Il2CppInterop.Runtime
         public int NextOffset = NativeRuntime.HeaderSize;
         public readonly Dictionary<string, NativeField> Fields = new();
         public readonly Dictionary<int, NativeMethod> Methods = new();
+        /// <summary>This class's bodies for virtual or interface methods declared in another assembly, keyed by the method they implement.</summary>
+        public readonly Dictionary<NativeMethod, NativeMethod> Implementations = new();
 
         public IntPtr TypePtr => Ptr + 8;
 
@@ -203,10 +205,13 @@ namespace Il2CppInterop.Runtime
             {
                 for (var k = c; k != null; k = k.Parent)
                     if (k.Fields.TryGetValue(name, out var found)) return found;
-                var size = FieldSize(c, name);
-                var f = new NativeField { Owner = c, Name = name, Size = size, Ptr = Alloc(8) };
-                f.Offset = c.NextOffset;
-                c.NextOffset += (Math.Max(size, IntPtr.Size) + 7) & ~7;
+                var f = new NativeField { Owner = c, Name = name, Ptr = Alloc(8) };
+                if (!(FieldProperty(c, name) is { } p && (p.GetMethod ?? p.SetMethod).IsStatic)) // a static keeps its own storage, sized when first used
+                {
+                    f.Size = FieldSize(c, name);
+                    f.Offset = c.NextOffset;
+                    c.NextOffset += (Math.Max(f.Size, IntPtr.Size) + 7) & ~7;
+                }
                 c.Fields[name] = f;
                 FieldsByPtr[f.Ptr] = f;
                 return f;
@@ -222,14 +227,16 @@ namespace Il2CppInterop.Runtime
         /// <summary>The width of the value that the wrapper reads under the field's name.</summary>
         private static int FieldSize(NativeClass c, string name) => FieldType(c, name) is { } t ? SizeOfValue(t) : IntPtr.Size;
 
-        /// <summary>The type the wrapper reads under the field's name ("&lt;X&gt;k__BackingField" under "_X_k__BackingField"), or null.</summary>
-        public static Type FieldType(NativeClass c, string name)
+        public static Type FieldType(NativeClass c, string name) => FieldProperty(c, name)?.PropertyType;
+
+        /// <summary>The property the wrapper reads the field under ("&lt;X&gt;k__BackingField" under "_X_k__BackingField"), or null.</summary>
+        private static PropertyInfo FieldProperty(NativeClass c, string name)
         {
             const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
             for (var t = c.ManagedType; t != null; t = t.BaseType)
             {
                 var p = t.GetProperty(name, all | BindingFlags.DeclaredOnly) ?? t.GetProperty(name.Replace('<', '_').Replace('>', '_'), all | BindingFlags.DeclaredOnly);
-                if (p != null) return p.PropertyType;
+                if (p != null) return p;
             }
             return null;
         }
@@ -244,11 +251,16 @@ namespace Il2CppInterop.Runtime
         public static int SizeOfUnmanaged(Type t) =>
             (int)typeof(Unsafe).GetMethod(nameof(Unsafe.SizeOf)).MakeGenericMethod(t).Invoke(null, null);
 
+        /// <summary>A static's storage, sized when first used: by then the class of a value-type static is laid out.</summary>
         public static IntPtr StaticData(NativeField f)
         {
             lock (Gate)
             {
-                if (f.StaticData == IntPtr.Zero) f.StaticData = Alloc(Math.Max(f.Size, 16));
+                if (f.StaticData == IntPtr.Zero)
+                {
+                    f.Size = FieldSize(f.Owner, f.Name);
+                    f.StaticData = Alloc(Math.Max(f.Size, 16));
+                }
                 return f.StaticData;
             }
         }
@@ -372,20 +384,40 @@ namespace Il2CppInterop.Runtime
             return null;
         }
 
+        /// <summary>The body an object's class runs for a virtual method, closed over the same generic arguments.</summary>
         public static IntPtr VirtualMethod(IntPtr obj, IntPtr method)
         {
             var m = Method(method);
-            for (var c = ClassOfObject(obj); c != null; c = c.Parent)
-            {
-                if (c == m.Owner) break;
-                lock (Gate)
-                {
-                    if (c.Methods.TryGetValue(m.Token, out var own) && FindBody(own) != null) return own.Ptr;
-                    var def = c.GenericDefinition;
-                    if (def != null && def.Methods.TryGetValue(m.Token, out var open) && open.Body != null) return GetMethod(c, m.Token).Ptr;
-                }
-            }
+            var declared = m.GenericDefinition ?? m;
+            for (var c = ClassOfObject(obj); c != null && c != declared.Owner; c = c.Parent)
+                if (Implementation(c, declared) is { } impl)
+                    return (m.GenericDefinition == null ? impl : MakeGenericMethod(impl, m.GenericArguments)).Ptr;
             return method;
+        }
+
+        private static NativeMethod Implementation(NativeClass c, NativeMethod declared)
+        {
+            lock (Gate)
+            {
+                if (c.Implementations.TryGetValue(declared, out var impl)) return impl;
+                if (c.Assembly != declared.Owner.Assembly) return null; // tokens are numbered per assembly
+                if (c.Methods.TryGetValue(declared.Token, out var own) && FindBody(own) != null) return own;
+                var def = c.GenericDefinition;
+                return def != null && def.Methods.TryGetValue(declared.Token, out var open) && open.Body != null ? GetMethod(c, declared.Token) : null;
+            }
+        }
+
+        public static NativeMethod Implement(NativeClass c, NativeMethod declared)
+        {
+            lock (Gate)
+            {
+                if (!c.Implementations.TryGetValue(declared, out var m))
+                {
+                    c.Implementations[declared] = m = new NativeMethod { Owner = c, Token = declared.Token, Ptr = Alloc(8) };
+                    MethodsByPtr[m.Ptr] = m;
+                }
+                return m;
+            }
         }
 
         public static IntPtr Invoke(IntPtr method, IntPtr obj, void** args, out IntPtr exc)

@@ -164,8 +164,10 @@ namespace Pellatia.Input.Unity
         }
 
         /// <summary>
-        /// A nested native class closed over this service's own four type arguments, in declaration
-        /// order, as InputActionState does.
+        /// A nested native class closed over this service's own four type arguments. The nested type
+        /// is found by name on the outer generic class, so it is still open and has to be closed
+        /// before its fields can be looked up; the arguments are listed in declaration order because
+        /// MakeGenericType binds them by position.
         /// </summary>
         private static IntPtr GetNestedClass(string name)
         {

@@ -21,24 +21,9 @@ namespace Pellatia.Input.Unity {
 
             static InputActionState()
             {
-                // The four type arguments are listed in declaration order because MakeGenericType
-                // binds them by position, and a different order would close the nested type over
-                // the wrong parameters.
-                var genericArguments = new Il2CppSystem.Type[]
-                {
-                    Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TDeviceId>.NativeClassPtr)),
-                    Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TDeviceIdProvider>.NativeClassPtr)),
-                    Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TInputActionTypes>.NativeClassPtr)),
-                    Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TInputActionMapTypes>.NativeClassPtr))
-                };
-                // The nested type is found by name on the outer generic class, so it is still open
-                // here and has to be closed over the service's own type arguments before its
-                // fields can be looked up.
-                var nestedClass = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UnityInputService<TDeviceId, TDeviceIdProvider, TInputActionTypes, TInputActionMapTypes>>.NativeClassPtr, "InputActionState");
-                var genericType = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(nestedClass)).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(genericArguments));
                 // The class pointer must be stored before the field lookups below, which all read
                 // it; looking up fields on a zero pointer gives no usable field handles.
-                Il2CppClassPointerStore<InputActionState>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(genericType.TypeHandle.value);
+                Il2CppClassPointerStore<InputActionState>.NativeClassPtr = GetNestedClass("InputActionState");
                 // This runs the native class's static initialisation before any instance is
                 // created or any field is touched from managed code.
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InputActionState>.NativeClassPtr);

@@ -52,19 +52,21 @@ namespace Il2CppInterop.Runtime
         public static void il2cpp_field_static_get_value(IntPtr field, void* value)
         {
             var f = NativeRuntime.Field(field);
-            Buffer.MemoryCopy((void*)NativeRuntime.StaticData(f), value, f.Size, f.Size);
+            var data = NativeRuntime.StaticData(f); // sizes the static on first use, so before f.Size is read
+            Buffer.MemoryCopy((void*)data, value, f.Size, f.Size);
         }
 
         /// <summary>As in il2cpp, a reference field is set from the object pointer itself, a value field from the value's address.</summary>
         public static void il2cpp_field_static_set_value(IntPtr field, void* value)
         {
             var f = NativeRuntime.Field(field);
+            var data = NativeRuntime.StaticData(f); // sizes the static on first use, so before f.Size is read
             if (NativeRuntime.FieldType(f.Owner, f.Name) is { } t && !t.IsValueType && !typeof(Il2CppSystem.ValueType).IsAssignableFrom(t))
             {
-                *(IntPtr*)NativeRuntime.StaticData(f) = (IntPtr)value;
+                *(IntPtr*)data = (IntPtr)value;
                 return;
             }
-            Buffer.MemoryCopy(value, (void*)NativeRuntime.StaticData(f), f.Size, f.Size);
+            Buffer.MemoryCopy(value, (void*)data, f.Size, f.Size);
         }
 
         public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr gcObj) => *(IntPtr*)targetAddress = gcObj;

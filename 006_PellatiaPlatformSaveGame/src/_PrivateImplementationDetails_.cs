@@ -54,10 +54,9 @@ public sealed unsafe class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	}
 	
 	/// <summary>
-	/// Sized only by the native type name; it declares no fields, so its managed size does not
-	/// match the 606 bytes the name implies.
+	/// Declares no fields; its layout gives it the 606 bytes the native type name implies.
 	/// </summary>
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 606)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=606")]
 	public struct ValueTypeNPrivateSealed0
 	{
@@ -71,7 +70,7 @@ public sealed unsafe class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	/// <summary>
 	/// Same pattern as the first blob type, for a 1194-byte block.
 	/// </summary>
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 1194)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=1194")]
 	public struct ValueTypeNPrivateSealed1
 	{

@@ -51,10 +51,10 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	}
 
 	/// <summary>
-	/// Explicit layout with no declared fields gives this struct no managed size that matches the
+	/// Explicit layout with a declared size gives this struct a managed size that matches the
 	/// native 51-byte type named in the attribute.
 	/// </summary>
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 51)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=51")]
 	public struct ValueTypeNPrivateSealed0
 	{
@@ -70,7 +70,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	/// Same pattern as the 51-byte type, for the 104-byte native type.
 	/// </summary>
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=104")]
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 104)]
 	public struct ValueTypeNPrivateSealed1
 	{
 		static ValueTypeNPrivateSealed1()

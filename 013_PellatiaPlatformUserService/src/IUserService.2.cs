@@ -105,15 +105,15 @@ public class IUserService<TUser> : Il2CppObjectBase
 	}
 
 	/// <summary>
-	/// The generic method is closed over TUser only on first access to this nested class, so the
+	/// The generic method is closed over TUserComparer only on first access to this nested class, so the
 	/// reflection work is skipped until it is needed.
 	/// </summary>
-	private sealed class MethodInfoStoreGeneric_TryFindUser_Public_Abstract_Virtual_New_Boolean_TUserComparer_byref_TUser_0
+	private sealed class MethodInfoStoreGeneric_TryFindUser_Public_Abstract_Virtual_New_Boolean_TUserComparer_byref_TUser_0<TUserComparer>
 	{
 		/// <summary>
-		/// Builds a reflection object for the open method, closes it over TUser, and turns it back
+		/// Builds a reflection object for the open method, closes it over TUserComparer, and turns it back
 		/// into a native method pointer.
 		/// </summary>
-		internal unsafe static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_TryFindUser_Public_Abstract_Virtual_New_Boolean_TUserComparer_byref_TUser_0, Il2CppClassPointerStore<IUserService<TUser>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Type>(new Type[1] { Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TUser>.NativeClassPtr)) }))));
+		internal unsafe static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_TryFindUser_Public_Abstract_Virtual_New_Boolean_TUserComparer_byref_TUser_0, Il2CppClassPointerStore<IUserService<TUser>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Type>(new Type[1] { Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TUserComparer>.NativeClassPtr)) }))));
 	}
 }

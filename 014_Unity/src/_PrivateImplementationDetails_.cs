@@ -11,10 +11,10 @@ using Il2CppInterop.Runtime;
 public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 {
     /// <summary>
-    /// Explicit layout with no fields. The wrapper only needs its class pointer for native lookups,
-    /// so its managed size does not reflect the native size.
+    /// Explicit layout with no fields, sized to the 485 bytes of the native type, so a copy of the
+    /// native value fits it.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 485)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=485")]
     public struct ValueTypeNPrivateSealed0
     {
@@ -26,7 +26,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 499)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=499")]
     public struct ValueTypeNPrivateSealed1
     {

@@ -14,10 +14,10 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 {
     /// <summary>
     /// Opaque value type that only mirrors the native nested type's name. It declares no managed
-    /// fields, so its managed size does not reflect the native data size.
+    /// fields; its layout gives it the native data size.
     /// </summary>
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=171")]
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 171)]
     public struct ValueTypeNPrivateSealed1
     {
         static ValueTypeNPrivateSealed1()
@@ -29,7 +29,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     }
 
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=65")]
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 65)]
     public struct ValueTypeNPrivateSealed0
     {
         static ValueTypeNPrivateSealed0()
@@ -51,8 +51,8 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         get
         {
             ValueTypeNPrivateSealed1 result = default(ValueTypeNPrivateSealed1);
-            // Copies the native static value into a local of the managed struct. The copy is
-            // bounded by the managed struct's size, not by the size in the native type name.
+            // Copies the native static value into a local of the managed struct, whose size is the
+            // size in the native type name.
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__6FE5DA2B8AB92F3E65909DF1E8941C1F153F259A1324AD9BB058EA3C7EC4599D, &result);
             return result;
         }

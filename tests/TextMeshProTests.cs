@@ -81,6 +81,18 @@ public class TextMeshProTests
     }
 
     [Fact]
+    public void Provider_DeactivatedByItsCaller_CanBeActivatedAgain()
+    {
+        provider.SetEnabled();
+        provider.Activate(completeEvent, changedEvent);
+        provider.Deactivate();
+        Assert.False(field.enabled);
+
+        provider.Activate(completeEvent, changedEvent);
+        Assert.True(field.enabled);
+    }
+
+    [Fact]
     public void Provider_DisabledIgnoresActivate_AndSetTextRaisesChangedOnlyWhenAsked()
     {
         provider.SetEnabled();

@@ -173,6 +173,11 @@ namespace Pellatia.Platform.OnScreenKeyboard.TextMeshPro
     }
 
       m_InputField.enabled = false;
+
+      if (m_State == State.Active)
+      {
+        m_State = State.Idle;
+      }
     }
 
     public override void SetText(string newText, bool triggerCallbacks)

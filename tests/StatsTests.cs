@@ -43,6 +43,20 @@ public class StatsTests
     }
 
     [Fact]
+    public void Updates_ApplyChangesToStatsThatNoRuleReads()
+    {
+        var service = new StatService();
+        service.Init(new List<StatEvent>(), new List<StatDefinition> { A, B });
+        var user = NewUser();
+        service.IncrementStat(user, A);
+        service.AddIDToStat(user, B, 7);
+
+        service.OnUpdate(0.016f);
+        service.OnUpdate(0.016f);
+        Assert.Equal($"1\n{A.GUID},1\n{B.GUID},7\n", service.Serialize(user).Replace("\r\n", "\n"));
+    }
+
+    [Fact]
     public void Serialize_ThenDeserialize_GivesAnotherUserTheSameStats()
     {
         var user = NewUser();

@@ -38,7 +38,7 @@ namespace Pellatia.Stats
 
         /// <summary>
         /// Builds the stat-to-event binding once; a stat used by no rule gets no entry, so changing
-        /// it later throws KeyNotFoundException.
+        /// it later marks no events as changed.
         /// </summary>
         public void Init(List<StatEvent> events, List<StatDefinition> stats)
         {
@@ -185,7 +185,10 @@ namespace Pellatia.Stats
             ValueStat stat = (ValueStat)userStats.stats[statID];
             stat.value++;
 
-            List<StatEvent> dependentEvents = m_statToEventBinding[stat.ID];
+            if (!m_statToEventBinding.TryGetValue(stat.ID, out List<StatEvent> dependentEvents))
+            {
+                return;
+            }
             for (int i = 0, len = dependentEvents.Count; i < len; i++)
             {
                 userStats.changedEvents.Add(dependentEvents[i]);
@@ -206,7 +209,10 @@ namespace Pellatia.Stats
             stat.IDs.Add(ID);
 
 
-            List<StatEvent> dependentEvents = m_statToEventBinding[stat.ID];
+            if (!m_statToEventBinding.TryGetValue(stat.ID, out List<StatEvent> dependentEvents))
+            {
+                return;
+            }
             for (int i = 0, len = dependentEvents.Count; i < len; i++)
             {
                 userStats.changedEvents.Add(dependentEvents[i]);

@@ -7,9 +7,9 @@ using Il2CppInterop.Runtime;
 public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 {
 	/// <summary>
-	/// Explicit layout with no managed fields; the native type carries the actual storage size.
+	/// Explicit layout with no managed fields, sized to the native type's storage.
 	/// </summary>
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 83)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=83")]
 	public struct ValueTypeNPrivateSealed0
 	{
@@ -21,7 +21,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 189)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=189")]
 	public struct ValueTypeNPrivateSealed1
 	{

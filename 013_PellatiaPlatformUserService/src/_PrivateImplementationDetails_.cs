@@ -23,7 +23,7 @@ public sealed class _PrivateImplementationDetails_ : global::Il2CppSystem.Object
     {
     }
 
-    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit)]
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit, Size = 598)]
     [global::Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=598")]
     public struct ValueTypeNPrivateSealed0
     {
@@ -35,7 +35,7 @@ public sealed class _PrivateImplementationDetails_ : global::Il2CppSystem.Object
         }
     }
 
-    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit)]
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit, Size = 852)]
     [global::Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=852")]
     public struct ValueTypeNPrivateSealed1
     {

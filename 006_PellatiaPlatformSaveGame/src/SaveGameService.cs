@@ -1402,9 +1402,9 @@ namespace Pellatia.Platform.SaveGame
         /// Same caching pattern, applied to the RegisterSegment overload that takes a TSegment
         /// argument.
         /// </summary>
-        private sealed class MethodInfoStoreGeneric_RegisterSegment_Public_Virtual_Final_New_Int32_TSegment_0
+        private sealed class MethodInfoStoreGeneric_RegisterSegment_Public_Virtual_Final_New_Int32_TSegment_0<TSegment>
         {
-            internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_RegisterSegment_Public_Virtual_Final_New_Int32_TSegment_0, Il2CppClassPointerStore<SaveGameService<TPlatformIOImpl>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]{Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TPlatformIOImpl>.NativeClassPtr))}))));
+            internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_RegisterSegment_Public_Virtual_Final_New_Int32_TSegment_0, Il2CppClassPointerStore<SaveGameService<TPlatformIOImpl>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]{Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TSegment>.NativeClassPtr))}))));
         }
     }
 }

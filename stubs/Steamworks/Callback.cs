@@ -8,7 +8,7 @@ namespace Steamworks
 {
     /// <summary>
     /// A registered handler for Steam callback <typeparamref name="T"/>. It is a wrapper object like the
-    /// game's own, because the achievements wrapper (008) keeps one in a native field and reads it back.
+    /// game's own, because the Steam achievements wrapper keeps one in a native field and reads it back.
     /// </summary>
     public sealed class Callback<T> : Il2CppObjectBase where T : struct
     {

@@ -25,7 +25,7 @@ namespace Steamworks
         public static bool operator !=(AppId_t a, AppId_t b) => a.m_AppId != b.m_AppId;
     }
 
-    /// <summary>A Steam user id; a plain 64-bit value, read and written in place by the SteamUser wrapper (002).</summary>
+    /// <summary>A Steam user id; a plain 64-bit value, read and written in place by the SteamUser wrapper (Pellatia.Platform.User.Steam).</summary>
     public struct CSteamID
     {
         public ulong m_SteamID;
@@ -79,12 +79,12 @@ namespace Steamworks
     {
     }
 
-    /// <summary>Callback type held by the achievements wrapper (008); no field of it is read.</summary>
+    /// <summary>Callback type held by the Steam achievements wrapper; no field of it is read.</summary>
     public struct UserStatsReceived_t
     {
     }
 
-    /// <summary>Callback type held by the achievements wrapper (008); no field of it is read.</summary>
+    /// <summary>Callback type held by the Steam achievements wrapper; no field of it is read.</summary>
     public struct UserStatsStored_t
     {
     }

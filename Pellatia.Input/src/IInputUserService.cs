@@ -101,11 +101,11 @@ public class IInputUserService : Il2CppInterop.Runtime.InteropTypes.Il2CppObject
         IntPtr exc = default;
         // One slot per native parameter; the array lives on the stack only for the duration of
         // this call.
-        var ptrstrucArr = stackalloc IntPtr[1];
+        var args = stackalloc IntPtr[1];
         // A null callback becomes a zero pointer here rather than an exception, and is passed on
         // to the native event accessor as is.
         var ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-        ptrstrucArr[0] = ptr;
+        args[0] = ptr;
 
         // The native call receives the argument array and the receiver separately; the slot is
         // resolved per call through the object's own class, so an override in the concrete game
@@ -115,7 +115,7 @@ public class IInputUserService : Il2CppInterop.Runtime.InteropTypes.Il2CppObject
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this),
                 IInputUserService
                     .NativeMethodInfoPtr_add_OnDeviceRemovedFromUser_Public_Abstract_Virtual_New_add_Void_DeviceRemovedFromUserCallback_0),
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrstrucArr, ref exc);
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
         // A native exception comes back through the out pointer, not as a managed throw; this
         // converts it so failures in the game's handler surface to the caller.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -129,16 +129,16 @@ public class IInputUserService : Il2CppInterop.Runtime.InteropTypes.Il2CppObject
         // handlers on the object it received.
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
-        var ptrstrucArr = stackalloc IntPtr[1];
+        var args = stackalloc IntPtr[1];
         var ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-        ptrstrucArr[0] = ptr;
+        args[0] = ptr;
 
         var obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
             Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this),
                 IInputUserService
                     .NativeMethodInfoPtr_remove_OnDeviceRemovedFromUser_Public_Abstract_Virtual_New_rem_Void_DeviceRemovedFromUserCallback_0),
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrstrucArr, ref exc);
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -148,13 +148,13 @@ public class IInputUserService : Il2CppInterop.Runtime.InteropTypes.Il2CppObject
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         // No parameters, so a null argument array is passed instead of allocating an empty one.
-        var ptrstrucArr = (IntPtr*)null;
+        var args = (IntPtr*)null;
         var obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
             Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this),
                 IInputUserService
                     .NativeMethodInfoPtr_RemoveAllUsers_Public_Abstract_Virtual_New_Void_0),
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrstrucArr, ref exc);
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
         // Clears every player the service tracks; any exception thrown natively during removal is
         // raised here after the call returns.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -165,18 +165,18 @@ public class IInputUserService : Il2CppInterop.Runtime.InteropTypes.Il2CppObject
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
-        var ptrstrucArr = stackalloc IntPtr[1];
+        var args = stackalloc IntPtr[1];
         // A null device id is passed as a zero pointer; how the native method treats it is up to
         // the game.
         var ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(deviceId);
-        ptrstrucArr[0] = ptr;
+        args[0] = ptr;
 
         var obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
             Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this),
                 IInputUserService
                     .NativeMethodInfoPtr_IsDeviceEngaged_Public_Abstract_Virtual_New_Boolean_IDeviceId_0),
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrstrucArr, ref exc);
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
         // The exception check must come before unboxing, because on failure the returned object
         // may be null and unboxing it would read invalid memory.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -194,16 +194,16 @@ public class IInputUserService : Il2CppInterop.Runtime.InteropTypes.Il2CppObject
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
-        var ptrstrucArr = stackalloc IntPtr[1];
+        var args = stackalloc IntPtr[1];
         var ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(deviceId);
-        ptrstrucArr[0] = ptr;
+        args[0] = ptr;
 
         var obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
             Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this),
                 IInputUserService
                     .NativeMethodInfoPtr_SetAutoEngagingDevice_Public_Abstract_Virtual_New_Void_IDeviceId_0),
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrstrucArr, ref exc);
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -215,13 +215,13 @@ public class IInputUserService : Il2CppInterop.Runtime.InteropTypes.Il2CppObject
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
-        var ptrstrucArr = (IntPtr*)null;
+        var args = (IntPtr*)null;
         var obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
             Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this),
                 IInputUserService
                     .NativeMethodInfoPtr_ClearAutoEngagingDevice_Public_Abstract_Virtual_New_Void_0),
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrstrucArr, ref exc);
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -20,7 +20,7 @@ namespace Pellatia.Input
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NullDeviceId.NativeMethodInfoPtr_get_Id_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NullDeviceId.NativeMethodInfoPtr_get_Id_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The result comes back boxed, so it is unboxed and read as a 32-bit int.
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);

@@ -87,7 +87,7 @@ namespace Pellatia.Input
         public unsafe NullDeviceIdProvider() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NullDeviceIdProvider>.NativeClassPtr))
         {
             IntPtr intPtr = IntPtr.Zero;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NullDeviceIdProvider.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NullDeviceIdProvider.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

@@ -184,7 +184,7 @@ namespace Pellatia.Input
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
 			// Methods without parameters pass a null argument array instead of an empty one.
-			IL2CPP.il2cpp_runtime_invoke(NullInputService.NativeMethodInfoPtr_OnStartUp_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NullInputService.NativeMethodInfoPtr_OnStartUp_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -196,7 +196,7 @@ namespace Pellatia.Input
 			IntPtr exception = IntPtr.Zero;
 			// Cleanup is forwarded to native code in the same way as startup; nothing in this
 			// wrapper tracks whether startup ran first.
-			IL2CPP.il2cpp_runtime_invoke(NullInputService.NativeMethodInfoPtr_OnCleanUp_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NullInputService.NativeMethodInfoPtr_OnCleanUp_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -208,7 +208,7 @@ namespace Pellatia.Input
 			IntPtr exception = IntPtr.Zero;
 			// All native users are removed in one call; user-level methods that take an index are
 			// cached above but not wrapped here.
-			IL2CPP.il2cpp_runtime_invoke(NullInputService.NativeMethodInfoPtr_RemoveAllUsers_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NullInputService.NativeMethodInfoPtr_RemoveAllUsers_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -281,7 +281,7 @@ namespace Pellatia.Input
 			IntPtr exception = IntPtr.Zero;
 			// Clearing is done by the native method; writing null to the field property stores the
 			// same empty value without running it.
-			IL2CPP.il2cpp_runtime_invoke(NullInputService.NativeMethodInfoPtr_ClearAutoEngagingDevice_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NullInputService.NativeMethodInfoPtr_ClearAutoEngagingDevice_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -324,7 +324,7 @@ namespace Pellatia.Input
 			IntPtr exception = IntPtr.Zero;
 			// Allocation alone leaves native fields at their defaults; this invoke runs the native
 			// constructor body on the new object.
-			IL2CPP.il2cpp_runtime_invoke(NullInputService.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NullInputService.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -31,7 +31,7 @@ public class IAchievementsImpl<TUser, TAchievementID, TProgressID> : Il2CppObjec
 		IntPtr intPtr;
 		// The interface method pointer is mapped to the object's own implementation, so the
 		// concrete class's Init runs.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IAchievementsImpl<TUser, TAchievementID, TProgressID>.NativeMethodInfoPtr_Init_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IAchievementsImpl<TUser, TAchievementID, TProgressID>.NativeMethodInfoPtr_Init_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -46,7 +46,7 @@ public class IAchievementsImpl<TUser, TAchievementID, TProgressID> : Il2CppObjec
 		IntPtr intPtr;
 		// Looks up the concrete implementation of CleanUp for this object, then invokes it with no
 		// arguments.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IAchievementsImpl<TUser, TAchievementID, TProgressID>.NativeMethodInfoPtr_CleanUp_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IAchievementsImpl<TUser, TAchievementID, TProgressID>.NativeMethodInfoPtr_CleanUp_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -43,7 +43,7 @@ public class IAchievementsService : Il2CppObjectBase
 		// A null achievementID becomes a null native pointer and is passed on unchecked.
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(achievementID);
 		// The native call runs on the object's own override via the virtual method lookup.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IAchievementsService.NativeMethodInfoPtr_Unlock_Public_Abstract_Virtual_New_Void_IUser_IAchievementID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IAchievementsService.NativeMethodInfoPtr_Unlock_Public_Abstract_Virtual_New_Void_IUser_IAchievementID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -61,7 +61,7 @@ public class IAchievementsService : Il2CppObjectBase
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(achievementID);
 		// The callback is passed as a native delegate object, so it must be an Il2Cpp Action.
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(resultCallback);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IAchievementsService.NativeMethodInfoPtr_CheckIsUnlockedAsync_Public_Abstract_Virtual_New_Void_IUser_IAchievementID_Action_1_CheckIsUnlockedResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IAchievementsService.NativeMethodInfoPtr_CheckIsUnlockedAsync_Public_Abstract_Virtual_New_Void_IUser_IAchievementID_Action_1_CheckIsUnlockedResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -80,7 +80,7 @@ public class IAchievementsService : Il2CppObjectBase
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(achievementIDs);
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(resultsCallback);
 		// Resolves this overload's own slot, separate from the single-ID overload.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IAchievementsService.NativeMethodInfoPtr_CheckIsUnlockedAsync_Public_Abstract_Virtual_New_Void_IUser_IEnumerable_1_IAchievementID_Action_1_Il2CppReferenceArray_1_CheckIsUnlockedResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IAchievementsService.NativeMethodInfoPtr_CheckIsUnlockedAsync_Public_Abstract_Virtual_New_Void_IUser_IEnumerable_1_IAchievementID_Action_1_Il2CppReferenceArray_1_CheckIsUnlockedResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

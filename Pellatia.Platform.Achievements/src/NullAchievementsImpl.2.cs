@@ -28,7 +28,7 @@ namespace Pellatia.Platform.Achievements
 			// Out slot for a native exception pointer; zero means success.
 			nint num;
 			// The native constructor takes no arguments, so a null argument array is passed.
-			IL2CPP.il2cpp_runtime_invoke(NullAchievementsImpl<TUser, TAchievementID, TProgressID>.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
+			IL2CPP.il2cpp_runtime_invoke(NullAchievementsImpl<TUser, TAchievementID, TProgressID>.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -78,7 +78,7 @@ namespace Pellatia.Platform.Achievements
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
 			// No arguments are passed; a native exception comes back through intPtr.
-			IL2CPP.il2cpp_runtime_invoke(NullAchievementsImpl<TUser, TAchievementID, TProgressID>.NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NullAchievementsImpl<TUser, TAchievementID, TProgressID>.NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -92,7 +92,7 @@ namespace Pellatia.Platform.Achievements
 			// Fails early when the wrapper holds no native pointer.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(NullAchievementsImpl<TUser, TAchievementID, TProgressID>.NativeMethodInfoPtr_CleanUp_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NullAchievementsImpl<TUser, TAchievementID, TProgressID>.NativeMethodInfoPtr_CleanUp_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -107,7 +107,7 @@ namespace Pellatia.Platform.Achievements
 			// Fails early when the wrapper holds no native pointer.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(NullAchievementsImpl<TUser, TAchievementID, TProgressID>.NativeMethodInfoPtr_Update_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NullAchievementsImpl<TUser, TAchievementID, TProgressID>.NativeMethodInfoPtr_Update_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

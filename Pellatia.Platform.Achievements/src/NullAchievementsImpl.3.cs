@@ -26,7 +26,7 @@ public class NullAchievementsImpl<TUser> : NullAchievementsImpl<TUser, IAchievem
 		nint num;
 		// The object is allocated natively by the chained constructor first, so the native
 		// constructor runs here on an already existing instance and takes no arguments.
-		IL2CPP.il2cpp_runtime_invoke(NullAchievementsImpl<TUser>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
+		IL2CPP.il2cpp_runtime_invoke(NullAchievementsImpl<TUser>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

@@ -123,7 +123,7 @@ public class EngagementService : Il2CppSystem.Object
 		{
 			// il2cpp_runtime_invoke returns value-type results boxed. The getter unboxes the
 			// result and copies the EngagementState out of the box.
-			nint result = InvokeNative(MethodGetState, (void**)null);
+			nint result = InvokeNative(MethodGetState, null);
 			return *(EngagementState*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
@@ -132,7 +132,7 @@ public class EngagementService : Il2CppSystem.Object
 	{
 		get
 		{
-			nint result = InvokeNative(MethodGetLostUsers, (void**)null);
+			nint result = InvokeNative(MethodGetLostUsers, null);
 			// A zero native pointer maps to null instead of a wrapper around nothing.
 			return result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<LostUser>>(result);
 		}
@@ -232,7 +232,7 @@ public class EngagementService : Il2CppSystem.Object
 	/// </summary>
 	public virtual unsafe void Pellatia_Common_IService_OnStartUp()
 	{
-		InvokeNative(MethodOnStartUp, (void**)null);
+		InvokeNative(MethodOnStartUp, null);
 	}
 
 	/// <summary>
@@ -240,22 +240,22 @@ public class EngagementService : Il2CppSystem.Object
 	/// </summary>
 	public virtual unsafe void Pellatia_Common_IService_OnCleanUp()
 	{
-		InvokeNative(MethodOnCleanUp, (void**)null);
+		InvokeNative(MethodOnCleanUp, null);
 	}
 
 	public virtual unsafe void EnterEngagementState()
 	{
-		InvokeNative(MethodEnterEngagementState, (void**)null);
+		InvokeNative(MethodEnterEngagementState, null);
 	}
 
 	public virtual unsafe void EnterLobbyState()
 	{
-		InvokeNative(MethodEnterLobbyState, (void**)null);
+		InvokeNative(MethodEnterLobbyState, null);
 	}
 
 	public virtual unsafe void EnterIdleState()
 	{
-		InvokeNative(MethodEnterIdleState, (void**)null);
+		InvokeNative(MethodEnterIdleState, null);
 	}
 
 	/// <summary>
@@ -273,17 +273,17 @@ public class EngagementService : Il2CppSystem.Object
 	/// </summary>
 	public unsafe void UpdateEngagement()
 	{
-		InvokeNative(MethodUpdateEngagement, (void**)null);
+		InvokeNative(MethodUpdateEngagement, null);
 	}
 
 	public unsafe void UpdateLobby()
 	{
-		InvokeNative(MethodUpdateLobby, (void**)null);
+		InvokeNative(MethodUpdateLobby, null);
 	}
 
 	public unsafe void UpdateReengagement()
 	{
-		InvokeNative(MethodUpdateReengagement, (void**)null);
+		InvokeNative(MethodUpdateReengagement, null);
 	}
 
 	public unsafe bool IsDeviceAllowedToEngage(IDeviceId deviceId)

@@ -329,7 +329,7 @@ namespace Pellatia.Platform.OnScreenKeyboard
 				float result;
 				// The native runtime copies the static value into the local, so the local must be
 				// exactly the field's size, here a 4-byte float.
-				IL2CPP.il2cpp_field_static_get_value(TextInputProxy.NativeFieldInfoPtr_kActivationGracePeriod, (void*)(&result));
+				IL2CPP.il2cpp_field_static_get_value(TextInputProxy.NativeFieldInfoPtr_kActivationGracePeriod, &result);
 				return result;
 			}
 		}

@@ -22,7 +22,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 			_PrivateImplementationDetails_.ValueTypeNPrivateSealed0 result;
 			// Copies the static field's bytes into a local struct; the struct's size must equal
 			// the native field size, or the copy overruns or truncates.
-			IL2CPP.il2cpp_field_static_get_value(_PrivateImplementationDetails_.NativeFieldInfoPtr_DF9FBC34C366FFBBC3A8D0B2B137738CF60CD5533C940B6B7E4A4FAFE53909EB, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(_PrivateImplementationDetails_.NativeFieldInfoPtr_DF9FBC34C366FFBBC3A8D0B2B137738CF60CD5533C940B6B7E4A4FAFE53909EB, &result);
 			return result;
 		}
 	}
@@ -32,7 +32,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		get
 		{
 			_PrivateImplementationDetails_.ValueTypeNPrivateSealed1 result;
-			IL2CPP.il2cpp_field_static_get_value(_PrivateImplementationDetails_.NativeFieldInfoPtr_E9A3A99C529C6B2A4806F9A601BE43788977B1A4B27A6978CFD825F5D86A0EBF, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(_PrivateImplementationDetails_.NativeFieldInfoPtr_E9A3A99C529C6B2A4806F9A601BE43788977B1A4B27A6978CFD825F5D86A0EBF, &result);
 			return result;
 		}
 	}

@@ -245,7 +245,7 @@ namespace Pellatia.Platform.SaveGame
                 // A method with no parameters gets a null argument array. A native exception is
                 // returned through the exception out-parameter instead of unwinding into managed
                 // code.
-                nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GlobalError_Private_get_SaveGameError_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+                nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GlobalError_Private_get_SaveGameError_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
                 // Turns a native exception into a managed one. Without this call, a native failure
                 // would go unnoticed and the boxed return value would be read anyway.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -267,7 +267,7 @@ namespace Pellatia.Platform.SaveGame
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default(nint);
                 nint* arguments = null;
-                nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_User_Public_Virtual_Final_New_get_IUser_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+                nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_User_Public_Virtual_Final_New_get_IUser_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 nint userPointer = returned;
                 Pellatia.Platform.User.IUser user;
@@ -297,7 +297,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pellatia_Common_IService_OnStartUp_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pellatia_Common_IService_OnStartUp_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -308,7 +308,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pellatia_Common_IService_OnCleanUp_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pellatia_Common_IService_OnCleanUp_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -328,7 +328,7 @@ namespace Pellatia.Platform.SaveGame
             *argumentBuffer = IL2CPP.Il2CppObjectBaseToPtr(user);
             *(argumentBuffer + 1) = IL2CPP.Il2CppObjectBaseToPtr(metadata);
             nint* arguments = argumentBuffer;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pellatia_Platform_SaveGame_ISaveGameService_Initialise_Private_Virtual_Final_New_Void_IUser_SaveMetaData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pellatia_Platform_SaveGame_ISaveGameService_Initialise_Private_Virtual_Final_New_Void_IUser_SaveMetaData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -338,7 +338,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsInitialised_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsInitialised_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(returned);
         }
@@ -372,7 +372,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -383,7 +383,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_StartSlotExists_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_StartSlotExists_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -394,7 +394,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_AwaitSlotExists_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_AwaitSlotExists_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -405,7 +405,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_StartEnumerateSlots_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_StartEnumerateSlots_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -416,7 +416,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_AwaitEnumerateSlots_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_AwaitEnumerateSlots_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -427,7 +427,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Initialise_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Initialise_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -438,7 +438,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_AwaitInitialise_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_AwaitInitialise_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -449,7 +449,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_PrepareMount_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_PrepareMount_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -460,7 +460,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Mount_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Mount_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -471,7 +471,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_AwaitMount_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_AwaitMount_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -482,7 +482,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_StartReadHeader_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_StartReadHeader_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -492,7 +492,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_ReadingHeader_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_ReadingHeader_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -507,7 +507,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_DeserialisingHeader_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_DeserialisingHeader_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -522,7 +522,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_StartSetDirtyFlag_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_StartSetDirtyFlag_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -532,7 +532,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_SettingDirtyFlag_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_SettingDirtyFlag_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -543,7 +543,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_ProcessingSegments_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_ProcessingSegments_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -558,7 +558,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_StartClearDirtyFlag_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_StartClearDirtyFlag_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -568,7 +568,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_ClearingDirtyFlag_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_ClearingDirtyFlag_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -583,7 +583,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_StartDeleteSlot_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_StartDeleteSlot_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -594,7 +594,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_AwaitStartDeleteSlot_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_AwaitStartDeleteSlot_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -605,7 +605,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_StartDeleteSlotHeader_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_StartDeleteSlotHeader_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -615,7 +615,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_DeletingSlotHeader_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_DeletingSlotHeader_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -625,7 +625,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_StartDeleteSlotData_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_StartDeleteSlotData_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -636,7 +636,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_DeletingSlotData_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_DeletingSlotData_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -647,7 +647,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_FinaliseDeleteSlot_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_FinaliseDeleteSlot_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -658,7 +658,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_AwaitFinaliseDeleteSlot_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_AwaitFinaliseDeleteSlot_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -669,7 +669,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_PrepareUnmount_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_PrepareUnmount_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -680,7 +680,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Unmount_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Unmount_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -695,7 +695,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_AwaitUnmount_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_AwaitUnmount_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -706,7 +706,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_DeserialisingSegments_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_DeserialisingSegments_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -721,7 +721,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_HandleError_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_HandleError_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -732,7 +732,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Exit_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Exit_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -747,7 +747,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetActiveSegmentIndex_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetActiveSegmentIndex_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)IL2CPP.il2cpp_object_unbox(returned);
         }
@@ -763,7 +763,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateSegment_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateSegment_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -777,7 +777,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CloseSlot_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CloseSlot_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(returned);
         }
@@ -800,7 +800,7 @@ namespace Pellatia.Platform.SaveGame
         {
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -813,7 +813,7 @@ namespace Pellatia.Platform.SaveGame
             get
             {
                 int result;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_k_InvalidSlotIndex, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_k_InvalidSlotIndex, &result);
                 return result;
             }
         }
@@ -827,7 +827,7 @@ namespace Pellatia.Platform.SaveGame
             get
             {
                 int result;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_k_InvalidSegmentIndex, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_k_InvalidSegmentIndex, &result);
                 return result;
             }
         }
@@ -841,7 +841,7 @@ namespace Pellatia.Platform.SaveGame
             get
             {
                 int result;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_k_SaveGameServiceSegmentIndex, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_k_SaveGameServiceSegmentIndex, &result);
                 return result;
             }
         }
@@ -851,7 +851,7 @@ namespace Pellatia.Platform.SaveGame
             get
             {
                 int result;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_k_ProjectSegmentsStartIndex, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_k_ProjectSegmentsStartIndex, &result);
                 return result;
             }
         }
@@ -865,7 +865,7 @@ namespace Pellatia.Platform.SaveGame
             get
             {
                 int result;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_k_WorkspaceChunkSize, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_k_WorkspaceChunkSize, &result);
                 return result;
             }
         }
@@ -1176,7 +1176,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetSegments_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetSegments_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -1187,7 +1187,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetError_Public_Virtual_Final_New_SaveGameError_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetError_Public_Virtual_Final_New_SaveGameError_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(SaveGameError*)IL2CPP.il2cpp_object_unbox(returned);
         }
@@ -1199,7 +1199,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGlobalError_Public_Virtual_Final_New_SaveGameError_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGlobalError_Public_Virtual_Final_New_SaveGameError_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(SaveGameError*)IL2CPP.il2cpp_object_unbox(returned);
         }
@@ -1211,7 +1211,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSegmentError_Public_Virtual_Final_New_SaveGameError_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSegmentError_Public_Virtual_Final_New_SaveGameError_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(SaveGameError*)IL2CPP.il2cpp_object_unbox(returned);
         }
@@ -1223,7 +1223,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -1237,7 +1237,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsBusy_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsBusy_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(returned);
         }
@@ -1252,7 +1252,7 @@ namespace Pellatia.Platform.SaveGame
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(nint);
             nint* arguments = null;
-            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsAnySegmentBusy_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)arguments, ref exception);
+            nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsAnySegmentBusy_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(returned);
         }

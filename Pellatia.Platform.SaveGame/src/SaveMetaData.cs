@@ -155,7 +155,7 @@ namespace Pellatia.Platform.SaveGame
 			IntPtr intPtr = default(System.IntPtr);
 			// The object is already allocated by the chained constructor; this runs the native
 			// constructor body with no arguments.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			// Turns a native exception into a managed throw so a failed constructor does not pass
 			// silently.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);

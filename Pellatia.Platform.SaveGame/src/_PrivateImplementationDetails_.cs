@@ -26,7 +26,7 @@ public sealed unsafe class _PrivateImplementationDetails_ : Il2CppSystem.Object
 			_PrivateImplementationDetails_.ValueTypeNPrivateSealed0 result = default(_PrivateImplementationDetails_.ValueTypeNPrivateSealed0);
 			// The runtime fills the local struct in place; its size must match the native field or
 			// the copy overruns it.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__0756491A8988B6172612BAAD72DEF5505D2D1999C80D75609ACE115023E7C3D5, (void*) (&result));
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__0756491A8988B6172612BAAD72DEF5505D2D1999C80D75609ACE115023E7C3D5, &result);
 			return result;
 		}
 	}
@@ -38,7 +38,7 @@ public sealed unsafe class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		get
 		{
 			_PrivateImplementationDetails_.ValueTypeNPrivateSealed1 result = default(_PrivateImplementationDetails_.ValueTypeNPrivateSealed1);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__176444CB9438A188CA2E8C07CF69B17EEF53DC5F44CDBD2830135E9AC40A39C8, (void*) (&result));
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__176444CB9438A188CA2E8C07CF69B17EEF53DC5F44CDBD2830135E9AC40A39C8, &result);
 			return result;
 		}
 	}

@@ -222,7 +222,7 @@ public class NullUserServiceImpl : Il2CppSystem.Object
         // Arguments go to the native invoke as an array of pointers, one slot per parameter.
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnDeviceAssociationChanged_Public_Virtual_Final_New_add_Void_DeviceAssociationChangedEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnDeviceAssociationChanged_Public_Virtual_Final_New_add_Void_DeviceAssociationChangedEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
         // A native exception comes back through the out pointer and is rethrown as a managed
         // exception here; without this call the failure would pass silently.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -240,7 +240,7 @@ public class NullUserServiceImpl : Il2CppSystem.Object
         IntPtr intPtr = default(IntPtr);
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnDeviceAssociationChanged_Public_Virtual_Final_New_rem_Void_DeviceAssociationChangedEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnDeviceAssociationChanged_Public_Virtual_Final_New_rem_Void_DeviceAssociationChangedEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -252,7 +252,7 @@ public class NullUserServiceImpl : Il2CppSystem.Object
         IntPtr intPtr = default(IntPtr);
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(userService);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUserService_1_NullUser_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUserService_1_NullUser_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -275,7 +275,7 @@ public class NullUserServiceImpl : Il2CppSystem.Object
         IntPtr intPtr = default(IntPtr);
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(request));
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_byref_Request_2_NullUser_NullDeviceId_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_byref_Request_2_NullUser_NullDeviceId_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -287,7 +287,7 @@ public class NullUserServiceImpl : Il2CppSystem.Object
         IntPtr intPtr = default(IntPtr);
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(request));
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_byref_Request_2_NullUser_NullDeviceId_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_byref_Request_2_NullUser_NullDeviceId_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -302,7 +302,7 @@ public class NullUserServiceImpl : Il2CppSystem.Object
         void** ptr = stackalloc void*[2];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(user);
         ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(deviceId);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_NullUser_NullDeviceId_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_NullUser_NullDeviceId_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -314,7 +314,7 @@ public class NullUserServiceImpl : Il2CppSystem.Object
         IntPtr intPtr = default(IntPtr);
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(user);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_NullUser_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_NullUser_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -350,7 +350,7 @@ public class NullUserServiceImpl : Il2CppSystem.Object
         IntPtr intPtr = default(IntPtr);
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(user);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pellatia_Platform_UserService_IUserServiceSimulator_SimulateSignout_Private_Virtual_Final_New_Void_IUser_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pellatia_Platform_UserService_IUserServiceSimulator_SimulateSignout_Private_Virtual_Final_New_Void_IUser_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -372,7 +372,7 @@ public class NullUserServiceImpl : Il2CppSystem.Object
         IntPtr intPtr = default(IntPtr);
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(user);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pellatia_Platform_UserService_IUserServiceSimulator_SimulateDeviceDisconnect_Private_Virtual_Final_New_Void_IUser_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pellatia_Platform_UserService_IUserServiceSimulator_SimulateDeviceDisconnect_Private_Virtual_Final_New_Void_IUser_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -386,7 +386,7 @@ public class NullUserServiceImpl : Il2CppSystem.Object
         IntPtr intPtr = default(IntPtr);
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(user));
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SimulateDeviceDisconnect_Private_Void_User_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SimulateDeviceDisconnect_Private_Void_User_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -401,7 +401,7 @@ public class NullUserServiceImpl : Il2CppSystem.Object
         void** ptr = stackalloc void*[2];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(userA);
         ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(userB);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pellatia_Platform_UserService_IUserServiceSimulator_SimulateDeviceAssociationChange_Private_Virtual_Final_New_Void_IUser_IUser_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pellatia_Platform_UserService_IUserServiceSimulator_SimulateDeviceAssociationChange_Private_Virtual_Final_New_Void_IUser_IUser_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -417,7 +417,7 @@ public class NullUserServiceImpl : Il2CppSystem.Object
         IntPtr intPtr = default(IntPtr);
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(user);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IndexOfUser_Private_Int32_IUser_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IndexOfUser_Private_Int32_IUser_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The int result comes back boxed; it is read from the unboxed data pointer.
         return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -431,7 +431,7 @@ public class NullUserServiceImpl : Il2CppSystem.Object
         IntPtr intPtr = default(IntPtr);
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(user);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsUserSignedIn_Public_Virtual_Final_New_Boolean_NullUser_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsUserSignedIn_Public_Virtual_Final_New_Boolean_NullUser_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The bool result is read from the unboxed box.
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -554,7 +554,7 @@ public class NullUserServiceImpl : Il2CppSystem.Object
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(user);
             // Struct constructors run on the unboxed data, so the invoke target is the unboxed
             // pointer, not the object itself.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_NullUser_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_NullUser_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -189,7 +189,7 @@ namespace Pellatia.Platform.UserService
                 short value;
                 // The native field is a 16-bit integer. The local must stay a short, because the
                 // runtime copies exactly the field's size into the address given.
-                IL2CPP.il2cpp_field_static_get_value(UserService<TUserServiceImpl, TUser, TDeviceId>.NativeFieldInfoPtr_PRIMARY_USER_INDEX, (void*)(&value));
+                IL2CPP.il2cpp_field_static_get_value(UserService<TUserServiceImpl, TUser, TDeviceId>.NativeFieldInfoPtr_PRIMARY_USER_INDEX, &value);
                 return value;
             }
         }

@@ -91,7 +91,7 @@ public sealed class CircularQueue<T> : ValueType
       nint exception = 0;
       // Instance methods on a value type take the unboxed data pointer, not the boxed object, as
       // their receiver.
-      nint result = IL2CPP.il2cpp_runtime_invoke(CircularQueue<T>.NativeMethodInfoPtr_get_Capacity_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exception);
+      nint result = IL2CPP.il2cpp_runtime_invoke(CircularQueue<T>.NativeMethodInfoPtr_get_Capacity_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), null, ref exception);
       // Rethrows a native exception as a managed one; without it a failed call would return from a
       // meaningless result pointer.
       Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -107,7 +107,7 @@ public sealed class CircularQueue<T> : ValueType
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       nint exception = 0;
-      nint result = IL2CPP.il2cpp_runtime_invoke(CircularQueue<T>.NativeMethodInfoPtr_get_Size_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exception);
+      nint result = IL2CPP.il2cpp_runtime_invoke(CircularQueue<T>.NativeMethodInfoPtr_get_Size_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), null, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       return *(int*) IL2CPP.il2cpp_object_unbox(result);
     }
@@ -120,7 +120,7 @@ public sealed class CircularQueue<T> : ValueType
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       nint exception = 0;
-      nint result = IL2CPP.il2cpp_runtime_invoke(CircularQueue<T>.NativeMethodInfoPtr_get_IsFull_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exception);
+      nint result = IL2CPP.il2cpp_runtime_invoke(CircularQueue<T>.NativeMethodInfoPtr_get_IsFull_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), null, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       // A boxed boolean is read through its payload the same way as the int results above.
       return *(bool*) IL2CPP.il2cpp_object_unbox(result);
@@ -134,7 +134,7 @@ public sealed class CircularQueue<T> : ValueType
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       nint exception = 0;
-      nint result = IL2CPP.il2cpp_runtime_invoke(CircularQueue<T>.NativeMethodInfoPtr_get_IsEmpty_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exception);
+      nint result = IL2CPP.il2cpp_runtime_invoke(CircularQueue<T>.NativeMethodInfoPtr_get_IsEmpty_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), null, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       return *(bool*) IL2CPP.il2cpp_object_unbox(result);
     }
@@ -150,7 +150,7 @@ public sealed class CircularQueue<T> : ValueType
   {
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
     nint exception = 0;
-    nint result = IL2CPP.il2cpp_runtime_invoke(CircularQueue<T>.NativeMethodInfoPtr_Dequeue_Public_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exception);
+    nint result = IL2CPP.il2cpp_runtime_invoke(CircularQueue<T>.NativeMethodInfoPtr_Dequeue_Public_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), null, ref exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
     // Converts the returned pointer into T whether T is a reference type or a boxed value.
     return IL2CPP.PointerToValueGeneric<T>(result, false, true);
@@ -163,7 +163,7 @@ public sealed class CircularQueue<T> : ValueType
     // Only the native method changes the queue; the wrapper holds no state of its own.
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
     nint exception = 0;
-    IL2CPP.il2cpp_runtime_invoke(CircularQueue<T>.NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exception);
+    IL2CPP.il2cpp_runtime_invoke(CircularQueue<T>.NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), null, ref exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -173,7 +173,7 @@ public sealed class CircularQueue<T> : ValueType
   {
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
     nint exception = 0;
-    nint result = IL2CPP.il2cpp_runtime_invoke(CircularQueue<T>.NativeMethodInfoPtr_ToString_Public_Virtual_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exception);
+    nint result = IL2CPP.il2cpp_runtime_invoke(CircularQueue<T>.NativeMethodInfoPtr_ToString_Public_Virtual_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), null, ref exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
     // The native string is copied into a managed string, so later native changes do not affect the
     // returned value.

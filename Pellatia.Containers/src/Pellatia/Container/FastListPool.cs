@@ -39,7 +39,7 @@ namespace Pellatia.Container
 				IntPtr intPtr;
 				// Static field read copies the stored reference into a local; zero means the
 				// native buffer list is not created yet.
-				IL2CPP.il2cpp_field_static_get_value(FastListPool<T>.NativeFieldInfoPtr_s_Buffers, (void*)(&intPtr));
+				IL2CPP.il2cpp_field_static_get_value(FastListPool<T>.NativeFieldInfoPtr_s_Buffers, &intPtr);
 				IntPtr intPtr2 = intPtr;
 				FastList<PooledFastList<T>> result;
 				if (intPtr2 == IntPtr.Zero)

@@ -69,7 +69,7 @@ namespace Pellatia.Container
                 void** ptr = null;
                 // A parameterless call passes a null argument array. Any native exception comes
                 // back through intPtr, not as a managed throw.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LinkedListPoolable<T>.NativeMethodInfoPtr_get_First_Public_get_LinkedListNode_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LinkedListPoolable<T>.NativeMethodInfoPtr_get_First_Public_get_LinkedListNode_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
                 // Checked before the result is touched, because the returned pointer has no
                 // meaning when the call threw.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -100,7 +100,7 @@ namespace Pellatia.Container
                 IntPtr intPtr = IntPtr.Zero;
                 void** ptr = null;
                 // Same pattern as First: an empty list yields null, not an exception raised here.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LinkedListPoolable<T>.NativeMethodInfoPtr_get_Last_Public_get_LinkedListNode_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LinkedListPoolable<T>.NativeMethodInfoPtr_get_Last_Public_get_LinkedListNode_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr3 = intPtr2;
                 bool flag2 = intPtr2 == IntPtr.Zero;
@@ -126,7 +126,7 @@ namespace Pellatia.Container
                 void** ptr = null;
                 // Value-type results come back boxed, so the pointer is unboxed and read as a
                 // 4-byte int.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LinkedListPoolable<T>.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LinkedListPoolable<T>.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(int*)((void*)(IL2CPP.il2cpp_object_unbox(intPtr2)));
             }
@@ -139,7 +139,7 @@ namespace Pellatia.Container
             {
                 IntPtr intPtr = IntPtr.Zero;
                 void** ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LinkedListPoolable<T>.NativeMethodInfoPtr_get_IsEmpty_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LinkedListPoolable<T>.NativeMethodInfoPtr_get_IsEmpty_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The boxed Boolean is read as one byte; any nonzero byte counts as true.
                 return *(Byte*)((void*)(IL2CPP.il2cpp_object_unbox(intPtr2))) != 0;
@@ -153,8 +153,8 @@ namespace Pellatia.Container
             // One stack slot per argument. Each slot holds the native object pointer, not a
             // pointer to it.
             void** ptr = stackalloc void*[1];
-            *ptr = (void*)((void*)IL2CPP.Il2CppObjectBaseToPtr(pool));
-            IL2CPP.il2cpp_runtime_invoke(LinkedListPoolable<T>.NativeMethodInfoPtr__ctor_Public_Void_LinkedListNodePool_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(pool);
+            IL2CPP.il2cpp_runtime_invoke(LinkedListPoolable<T>.NativeMethodInfoPtr__ctor_Public_Void_LinkedListNodePool_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
             Il2CppException.RaiseExceptionIfNecessary(value);
         }
 
@@ -163,8 +163,8 @@ namespace Pellatia.Container
         {
             IntPtr value = IntPtr.Zero;
             void** ptr = stackalloc void*[1];
-            *ptr = (void*)((void*)IL2CPP.Il2CppObjectBaseToPtr(node));
-            IL2CPP.il2cpp_runtime_invoke(LinkedListPoolable<T>.NativeMethodInfoPtr_AddFirst_Public_Void_LinkedListNode_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(node);
+            IL2CPP.il2cpp_runtime_invoke(LinkedListPoolable<T>.NativeMethodInfoPtr_AddFirst_Public_Void_LinkedListNode_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
             Il2CppException.RaiseExceptionIfNecessary(value);
         }
 
@@ -173,8 +173,8 @@ namespace Pellatia.Container
         {
             IntPtr value = IntPtr.Zero;
             void** ptr = stackalloc void*[1];
-            *ptr = (void*)((void*)IL2CPP.Il2CppObjectBaseToPtr(from));
-            IL2CPP.il2cpp_runtime_invoke(LinkedListPoolable<T>.NativeMethodInfoPtr_Add_Public_Void_LinkedListPoolable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(from);
+            IL2CPP.il2cpp_runtime_invoke(LinkedListPoolable<T>.NativeMethodInfoPtr_Add_Public_Void_LinkedListPoolable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
             Il2CppException.RaiseExceptionIfNecessary(value);
         }
 
@@ -183,8 +183,8 @@ namespace Pellatia.Container
         {
             IntPtr value = IntPtr.Zero;
             void** ptr = stackalloc void*[1];
-            *ptr = (void*)((void*)IL2CPP.Il2CppObjectBaseToPtr(node));
-            IL2CPP.il2cpp_runtime_invoke(LinkedListPoolable<T>.NativeMethodInfoPtr_AddLast_Public_Void_LinkedListNode_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(node);
+            IL2CPP.il2cpp_runtime_invoke(LinkedListPoolable<T>.NativeMethodInfoPtr_AddLast_Public_Void_LinkedListNode_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
             Il2CppException.RaiseExceptionIfNecessary(value);
         }
 
@@ -193,8 +193,8 @@ namespace Pellatia.Container
         {
             IntPtr value = IntPtr.Zero;
             void** ptr = stackalloc void*[1];
-            *ptr = (void*)((void*)IL2CPP.Il2CppObjectBaseToPtr(node));
-            IL2CPP.il2cpp_runtime_invoke(LinkedListPoolable<T>.NativeMethodInfoPtr_RemoveAndRelease_Public_Void_LinkedListNode_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(node);
+            IL2CPP.il2cpp_runtime_invoke(LinkedListPoolable<T>.NativeMethodInfoPtr_RemoveAndRelease_Public_Void_LinkedListNode_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
             Il2CppException.RaiseExceptionIfNecessary(value);
         }
 
@@ -203,8 +203,8 @@ namespace Pellatia.Container
         {
             IntPtr value = IntPtr.Zero;
             void** ptr = stackalloc void*[1];
-            *ptr = (void*)((void*)IL2CPP.Il2CppObjectBaseToPtr(node));
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LinkedListPoolable<T>.NativeMethodInfoPtr_Remove_Public_LinkedListNode_1_T_LinkedListNode_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(node);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LinkedListPoolable<T>.NativeMethodInfoPtr_Remove_Public_LinkedListNode_1_T_LinkedListNode_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
             Il2CppException.RaiseExceptionIfNecessary(value);
             IntPtr intPtr2 = intPtr;
             bool flag2 = intPtr == IntPtr.Zero;
@@ -225,7 +225,7 @@ namespace Pellatia.Container
         {
             IntPtr value = IntPtr.Zero;
             void** ptr = null;
-            IL2CPP.il2cpp_runtime_invoke(LinkedListPoolable<T>.NativeMethodInfoPtr_RemoveAndReleaseFirst_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+            IL2CPP.il2cpp_runtime_invoke(LinkedListPoolable<T>.NativeMethodInfoPtr_RemoveAndReleaseFirst_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
             Il2CppException.RaiseExceptionIfNecessary(value);
         }
 
@@ -234,7 +234,7 @@ namespace Pellatia.Container
         {
             IntPtr value = IntPtr.Zero;
             void** ptr = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LinkedListPoolable<T>.NativeMethodInfoPtr_RemoveFirst_Public_LinkedListNode_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LinkedListPoolable<T>.NativeMethodInfoPtr_RemoveFirst_Public_LinkedListNode_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
             Il2CppException.RaiseExceptionIfNecessary(value);
             IntPtr intPtr2 = intPtr;
             bool flag2 = intPtr == IntPtr.Zero;
@@ -255,7 +255,7 @@ namespace Pellatia.Container
         {
             IntPtr value = IntPtr.Zero;
             void** ptr = null;
-            IL2CPP.il2cpp_runtime_invoke(LinkedListPoolable<T>.NativeMethodInfoPtr_RemoveAndReleaseLast_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+            IL2CPP.il2cpp_runtime_invoke(LinkedListPoolable<T>.NativeMethodInfoPtr_RemoveAndReleaseLast_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
             Il2CppException.RaiseExceptionIfNecessary(value);
         }
 
@@ -264,7 +264,7 @@ namespace Pellatia.Container
         {
             IntPtr value = IntPtr.Zero;
             void** ptr = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LinkedListPoolable<T>.NativeMethodInfoPtr_RemoveLast_Public_LinkedListNode_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LinkedListPoolable<T>.NativeMethodInfoPtr_RemoveLast_Public_LinkedListNode_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
             Il2CppException.RaiseExceptionIfNecessary(value);
             IntPtr intPtr2 = intPtr;
             bool flag2 = intPtr == IntPtr.Zero;
@@ -285,7 +285,7 @@ namespace Pellatia.Container
         {
             IntPtr value = IntPtr.Zero;
             void** ptr = null;
-            IL2CPP.il2cpp_runtime_invoke(LinkedListPoolable<T>.NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+            IL2CPP.il2cpp_runtime_invoke(LinkedListPoolable<T>.NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
             Il2CppException.RaiseExceptionIfNecessary(value);
         }
 

@@ -59,12 +59,12 @@ public sealed class SegmentBuffer<TData> : Il2CppSystem.Object
 			{
 				// This throws early when the wrapper holds no native object, before any native
 				// call is made.
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint num = default(nint);
 				// Segment is a value type, so the instance call is given the unboxed data pointer,
 				// not the boxed object. The int result comes back boxed and is read through its
 				// unboxed pointer.
-				nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Size_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), null, ref num);
+				nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Size_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(num2);
 			}
@@ -78,9 +78,9 @@ public sealed class SegmentBuffer<TData> : Il2CppSystem.Object
 			[CallerCount(0)]
 			get
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint num = default(nint);
-				nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Version_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), null, ref num);
+				nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Version_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(num2);
 			}
@@ -129,11 +129,11 @@ public sealed class SegmentBuffer<TData> : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 1211503L, XrefRangeEnd = 1211516L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public override unsafe string ToString()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
 			// The value-type receiver is passed unboxed, and the returned native string is
 			// converted into a new managed string.
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Public_Virtual_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), null, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Public_Virtual_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return IL2CPP.Il2CppStringToManaged(num2);
 		}
@@ -159,7 +159,7 @@ public sealed class SegmentBuffer<TData> : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr intPtr = NativeFieldInfoPtr_m_Index;
 				// The field is read straight from native memory at an offset that is looked up on
 				// every access. Nothing is cached on the managed side, so the value is always
@@ -168,7 +168,7 @@ public sealed class SegmentBuffer<TData> : Il2CppSystem.Object
 			}
 			set
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr intPtr = NativeFieldInfoPtr_m_Index;
 				*(int*)(void*)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(intPtr)) = value;
 			}
@@ -178,7 +178,7 @@ public sealed class SegmentBuffer<TData> : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr intPtr = NativeFieldInfoPtr_m_Handle;
 				// The handle is copied out by value. Changing the returned copy leaves the stored
 				// handle unchanged until it is assigned back.
@@ -186,7 +186,7 @@ public sealed class SegmentBuffer<TData> : Il2CppSystem.Object
 			}
 			set
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr intPtr = NativeFieldInfoPtr_m_Handle;
 				*(SegmentHandle*)(void*)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(intPtr)) = value;
 			}
@@ -223,11 +223,11 @@ public sealed class SegmentBuffer<TData> : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 1211516L, XrefRangeEnd = 1211523L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public override unsafe string ToString()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
 			// As in Segment, the receiver is passed as an unboxed pointer because FreeSegment is a
 			// value type.
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Public_Virtual_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), null, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Public_Virtual_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return IL2CPP.Il2CppStringToManaged(num2);
 		}
@@ -249,13 +249,13 @@ public sealed class SegmentBuffer<TData> : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr intPtr = NativeFieldInfoPtr_m_Index;
 				return *(int*)(void*)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(intPtr));
 			}
 			set
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr intPtr = NativeFieldInfoPtr_m_Index;
 				*(int*)(void*)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(intPtr)) = value;
 			}
@@ -265,13 +265,13 @@ public sealed class SegmentBuffer<TData> : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr intPtr = NativeFieldInfoPtr_m_Size;
 				return *(int*)(void*)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(intPtr));
 			}
 			set
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr intPtr = NativeFieldInfoPtr_m_Size;
 				*(int*)(void*)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(intPtr)) = value;
 			}
@@ -330,7 +330,7 @@ public sealed class SegmentBuffer<TData> : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr intPtr = NativeFieldInfoPtr_m_Buffer;
 			// This wraps the native array in place, so element reads and writes go to the buffer
 			// the native code uses.
@@ -338,12 +338,12 @@ public sealed class SegmentBuffer<TData> : Il2CppSystem.Object
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr intPtr = NativeFieldInfoPtr_m_Buffer;
 			// Reference fields are stored through the GC write barrier, so the collector sees the
 			// new reference. This setter uses the non-throwing pointer conversion, so it can also
 			// be given null.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(intPtr)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(intPtr), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -351,7 +351,7 @@ public sealed class SegmentBuffer<TData> : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr intPtr = NativeFieldInfoPtr_m_PotentiallyFragmented;
 			// The native bool takes one byte. Any nonzero byte reads as true, and the setter below
 			// always writes exactly 1 or 0.
@@ -359,7 +359,7 @@ public sealed class SegmentBuffer<TData> : Il2CppSystem.Object
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr intPtr = NativeFieldInfoPtr_m_PotentiallyFragmented;
 			*(byte*)(void*)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(intPtr)) = (value ? ((byte)1) : ((byte)0));
 		}
@@ -369,7 +369,7 @@ public sealed class SegmentBuffer<TData> : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr intPtr = NativeFieldInfoPtr_m_Rentals;
 			nint num2 = *(nint*)(void*)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(intPtr));
 			Il2CppSystem.Collections.Generic.FastList<Segment> result;
@@ -389,10 +389,10 @@ public sealed class SegmentBuffer<TData> : Il2CppSystem.Object
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr intPtr = NativeFieldInfoPtr_m_Rentals;
 			// The list is stored through the write barrier, just as m_Buffer is.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(intPtr)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(intPtr), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -400,7 +400,7 @@ public sealed class SegmentBuffer<TData> : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr intPtr = NativeFieldInfoPtr_m_FreeHandles;
 			nint num2 = *(nint*)(void*)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(intPtr));
 			Il2CppSystem.Collections.Generic.FastList<SegmentHandle> result;
@@ -418,9 +418,9 @@ public sealed class SegmentBuffer<TData> : Il2CppSystem.Object
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr intPtr = NativeFieldInfoPtr_m_FreeHandles;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(intPtr)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(intPtr), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -428,7 +428,7 @@ public sealed class SegmentBuffer<TData> : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr intPtr = NativeFieldInfoPtr_m_FreeSegments;
 			nint num2 = *(nint*)(void*)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(intPtr));
 			Il2CppSystem.Collections.Generic.FastList<FreeSegment> result;
@@ -446,9 +446,9 @@ public sealed class SegmentBuffer<TData> : Il2CppSystem.Object
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr intPtr = NativeFieldInfoPtr_m_FreeSegments;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((nint)num + (int)IL2CPP.il2cpp_field_get_offset(intPtr)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(intPtr), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -459,9 +459,9 @@ public sealed class SegmentBuffer<TData> : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 1211591L, XrefRangeEnd = 1211599L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Clear()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -472,9 +472,9 @@ public sealed class SegmentBuffer<TData> : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 1211599L, XrefRangeEnd = 1211605L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void DefragmentBuffer()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DefragmentBuffer_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DefragmentBuffer_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -486,9 +486,9 @@ public sealed class SegmentBuffer<TData> : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 1211605L, XrefRangeEnd = 1211607L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void MergeFreeSegments()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MergeFreeSegments_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MergeFreeSegments_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

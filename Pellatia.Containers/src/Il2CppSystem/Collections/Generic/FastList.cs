@@ -179,7 +179,7 @@ namespace Il2CppSystem.Collections.Generic
             get
             {
                 int __result;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__defaultCapacity, (void*) (&__result));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__defaultCapacity, &__result);
                 return __result;
             }
         }
@@ -209,7 +209,7 @@ namespace Il2CppSystem.Collections.Generic
             // The native object was allocated by the chained constructor but is still
             // unconstructed; this call runs the native parameterless constructor on it, so fields
             // are only usable after it returns.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exc);
             Il2CppException.RaiseExceptionIfNecessary(__exc);
         }
 
@@ -234,7 +234,7 @@ namespace Il2CppSystem.Collections.Generic
             {
                 var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint __exc = 0;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Capacity_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exc);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Capacity_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exc);
                 Il2CppException.RaiseExceptionIfNecessary(__exc);
                 // The runtime returns value-type results boxed, so the int is read from the
                 // unboxed payload of the returned object.
@@ -253,7 +253,7 @@ namespace Il2CppSystem.Collections.Generic
                 // Calls the explicit interface implementation of Count; this goes through a native
                 // method, whereas the Count property in the fields file reads the raw field
                 // directly.
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IFastCollection_get_Count_Private_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exc);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IFastCollection_get_Count_Private_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exc);
                 Il2CppException.RaiseExceptionIfNecessary(__exc);
                 return *(int*) IL2CPP.il2cpp_object_unbox(__result);
             }
@@ -267,7 +267,7 @@ namespace Il2CppSystem.Collections.Generic
             {
                 var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint __exc = 0;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_ICollection_T__get_Count_Private_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exc);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_ICollection_T__get_Count_Private_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exc);
                 Il2CppException.RaiseExceptionIfNecessary(__exc);
                 return *(int*) IL2CPP.il2cpp_object_unbox(__result);
             }
@@ -281,7 +281,7 @@ namespace Il2CppSystem.Collections.Generic
             {
                 var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint __exc = 0;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exc);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exc);
                 Il2CppException.RaiseExceptionIfNecessary(__exc);
                 // The boolean result is boxed by the runtime and read back through its unboxed
                 // payload.
@@ -325,7 +325,7 @@ namespace Il2CppSystem.Collections.Generic
             nint __exc = 0;
             // The method pointer is used directly rather than through virtual dispatch, so a
             // native subclass override would not be reached from this wrapper.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exc);
             Il2CppException.RaiseExceptionIfNecessary(__exc);
         }
 
@@ -464,7 +464,7 @@ namespace Il2CppSystem.Collections.Generic
         {
             var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint __exc = 0;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reverse_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reverse_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exc);
             Il2CppException.RaiseExceptionIfNecessary(__exc);
         }
 
@@ -474,7 +474,7 @@ namespace Il2CppSystem.Collections.Generic
         {
             var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint __exc = 0;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToArray_Public_Il2CppArrayBase_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToArray_Public_Il2CppArrayBase_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exc);
             Il2CppException.RaiseExceptionIfNecessary(__exc);
             // Wraps the native array pointer without copying, so edits to the returned array
             // change the native array that was returned.
@@ -487,7 +487,7 @@ namespace Il2CppSystem.Collections.Generic
         {
             var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint __exc = 0;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TrimExcess_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TrimExcess_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exc);
             Il2CppException.RaiseExceptionIfNecessary(__exc);
         }
 
@@ -525,7 +525,7 @@ namespace Il2CppSystem.Collections.Generic
         {
             var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint __exc = 0;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_FastListEnumerator_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_FastListEnumerator_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exc);
             Il2CppException.RaiseExceptionIfNecessary(__exc);
             // The enumerator is a native value type; the result is a boxed copy, so advancing it
             // never affects another enumerator taken from the same list.
@@ -538,7 +538,7 @@ namespace Il2CppSystem.Collections.Generic
         {
             var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint __exc = 0;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exc);
             Il2CppException.RaiseExceptionIfNecessary(__exc);
             var __obj = __result;
             return __obj == 0 ? null : Il2CppObjectPool.Get<IEnumerator<T>>(__obj);
@@ -550,7 +550,7 @@ namespace Il2CppSystem.Collections.Generic
         {
             var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint __exc = 0;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exc);
             Il2CppException.RaiseExceptionIfNecessary(__exc);
             var __obj = __result;
             return __obj == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(__obj);
@@ -581,7 +581,7 @@ namespace Il2CppSystem.Collections.Generic
             nint __exc = 0;
             // ToString resolves the virtual slot on the actual native object first, so an override
             // in a native subclass is honoured.
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exc);
             Il2CppException.RaiseExceptionIfNecessary(__exc);
             // The native string is copied into a managed string; a zero result comes back as null.
             return IL2CPP.Il2CppStringToManaged(__result);

@@ -81,7 +81,7 @@ namespace Il2CppSystem.Collections.Generic
                 nint __exc = 0;
                 // MoveNext advances _idx inside the boxed data, so the same wrapper must be reused
                 // for each step; a copy would restart or diverge.
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref __exc);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref __exc);
                 Il2CppException.RaiseExceptionIfNecessary(__exc);
                 return *(bool*) IL2CPP.il2cpp_object_unbox(__result);
             }
@@ -91,7 +91,7 @@ namespace Il2CppSystem.Collections.Generic
             {
                 var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint __exc = 0;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref __exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref __exc);
                 Il2CppException.RaiseExceptionIfNecessary(__exc);
             }
 
@@ -102,7 +102,7 @@ namespace Il2CppSystem.Collections.Generic
                 {
                     var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint __exc = 0;
-                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref __exc);
+                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref __exc);
                     Il2CppException.RaiseExceptionIfNecessary(__exc);
                     // Current is only meaningful after MoveNext has returned true; its native
                     // behaviour before that or past the end is not enforced here.
@@ -118,7 +118,7 @@ namespace Il2CppSystem.Collections.Generic
                 {
                     var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint __exc = 0;
-                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref __exc);
+                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref __exc);
                     Il2CppException.RaiseExceptionIfNecessary(__exc);
                     var __obj = __result;
                     // The non-generic Current returns value-type elements boxed as native objects;
@@ -133,7 +133,7 @@ namespace Il2CppSystem.Collections.Generic
             {
                 var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint __exc = 0;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref __exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref __exc);
                 Il2CppException.RaiseExceptionIfNecessary(__exc);
             }
 

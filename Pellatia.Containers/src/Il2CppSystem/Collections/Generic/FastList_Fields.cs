@@ -37,7 +37,7 @@ namespace Il2CppSystem.Collections.Generic
             get
             {
                 nint __value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__emptyArray, (void*) (&__value));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__emptyArray, &__value);
                 return Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(__value);
             }
 

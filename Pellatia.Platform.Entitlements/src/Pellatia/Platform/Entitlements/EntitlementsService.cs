@@ -68,7 +68,7 @@ public class EntitlementsService<TImpl, TUser, TProductIdProvider, TAppIdProvide
     IntPtr obj;
     // With no arguments the argument block is null, and any managed exception raised natively
     // comes back through obj rather than being thrown directly.
-    IntPtr num = IL2CPP.il2cpp_runtime_invoke(EntitlementsService<TImpl, TUser, TProductIdProvider, TAppIdProvider>.NativeMethodInfoPtr_OnStartUp_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out obj);
+    IntPtr num = IL2CPP.il2cpp_runtime_invoke(EntitlementsService<TImpl, TUser, TProductIdProvider, TAppIdProvider>.NativeMethodInfoPtr_OnStartUp_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out obj);
     // This must run after every invoke, because a native exception is only surfaced here; skipping
     // it would make a failed call look successful.
     Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -80,7 +80,7 @@ public class EntitlementsService<TImpl, TUser, TProductIdProvider, TAppIdProvide
   {
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
     IntPtr obj;
-    IntPtr num = IL2CPP.il2cpp_runtime_invoke(EntitlementsService<TImpl, TUser, TProductIdProvider, TAppIdProvider>.NativeMethodInfoPtr_OnCleanUp_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out obj);
+    IntPtr num = IL2CPP.il2cpp_runtime_invoke(EntitlementsService<TImpl, TUser, TProductIdProvider, TAppIdProvider>.NativeMethodInfoPtr_OnCleanUp_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out obj);
     Il2CppException.RaiseExceptionIfNecessary(obj);
   }
 
@@ -177,7 +177,7 @@ public class EntitlementsService<TImpl, TUser, TProductIdProvider, TAppIdProvide
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
     IntPtr obj;
     
-    IntPtr num = IL2CPP.il2cpp_runtime_invoke(EntitlementsService<TImpl, TUser, TProductIdProvider, TAppIdProvider>.NativeMethodInfoPtr_GetProductCount_Public_Virtual_Final_New_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out obj);
+    IntPtr num = IL2CPP.il2cpp_runtime_invoke(EntitlementsService<TImpl, TUser, TProductIdProvider, TAppIdProvider>.NativeMethodInfoPtr_GetProductCount_Public_Virtual_Final_New_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out obj);
     Il2CppException.RaiseExceptionIfNecessary(obj);
     // The count comes back as a boxed 32-bit integer and is read by unboxing it after the
     // exception check.
@@ -192,7 +192,7 @@ public class EntitlementsService<TImpl, TUser, TProductIdProvider, TAppIdProvide
     IntPtr obj;
     // This invokes a method resolved from a private native member, so calling it from managed code
     // bypasses whatever ordering the native class expects between refreshes.
-    IntPtr num = IL2CPP.il2cpp_runtime_invoke(EntitlementsService<TImpl, TUser, TProductIdProvider, TAppIdProvider>.NativeMethodInfoPtr_OnRefresh_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out obj);
+    IntPtr num = IL2CPP.il2cpp_runtime_invoke(EntitlementsService<TImpl, TUser, TProductIdProvider, TAppIdProvider>.NativeMethodInfoPtr_OnRefresh_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out obj);
     Il2CppException.RaiseExceptionIfNecessary(obj);
   }
 
@@ -201,7 +201,7 @@ public class EntitlementsService<TImpl, TUser, TProductIdProvider, TAppIdProvide
   public unsafe EntitlementsService() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EntitlementsService<TImpl, TUser, TProductIdProvider, TAppIdProvider>>.NativeClassPtr))
   {
     IntPtr obj;
-    IntPtr num = IL2CPP.il2cpp_runtime_invoke(EntitlementsService<TImpl, TUser, TProductIdProvider, TAppIdProvider>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out obj);
+    IntPtr num = IL2CPP.il2cpp_runtime_invoke(EntitlementsService<TImpl, TUser, TProductIdProvider, TAppIdProvider>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out obj);
     Il2CppException.RaiseExceptionIfNecessary(obj);
   }
 
@@ -285,7 +285,7 @@ public class EntitlementsService<TImpl, TUser, TProductIdProvider, TAppIdProvide
     public unsafe __c__DisplayClass7_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EntitlementsService<TImpl, TUser, TProductIdProvider, TAppIdProvider>.__c__DisplayClass7_0>.NativeClassPtr))
     {
       IntPtr obj;
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(EntitlementsService<TImpl, TUser, TProductIdProvider, TAppIdProvider>.__c__DisplayClass7_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out obj);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(EntitlementsService<TImpl, TUser, TProductIdProvider, TAppIdProvider>.__c__DisplayClass7_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out obj);
       Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 

@@ -38,7 +38,7 @@ public sealed class InputSerialisationWriter : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         byte* num = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Private_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(void*)num, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Private_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)num, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -49,7 +49,7 @@ public sealed class InputSerialisationWriter : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         byte* num = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Finish_Public_Il2CppStructArray_1_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(void*)num, out exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Finish_Public_Il2CppStructArray_1_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)num, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr intPtr2 = intPtr;
         Il2CppStructArray<byte> obj;

@@ -58,7 +58,6 @@ namespace Pellatia.Input
             ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(@object);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_IDeviceId_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
-            IntPtr intPtr2 = intPtr;
             Il2CppSystem.IAsyncResult result;
             // A zero result from the native call becomes a managed null.
             if (intPtr == IntPtr.Zero)
@@ -67,7 +66,7 @@ namespace Pellatia.Input
             }
             else
             {
-                result = Il2CppObjectPool.Get<Il2CppSystem.IAsyncResult>(intPtr2);
+                result = Il2CppObjectPool.Get<Il2CppSystem.IAsyncResult>(intPtr);
             }
             return result;
         }

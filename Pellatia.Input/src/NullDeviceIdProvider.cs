@@ -36,17 +36,16 @@ namespace Pellatia.Input
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(device);
             IntPtr value = IL2CPP.il2cpp_runtime_invoke(NullDeviceIdProvider.NativeMethodInfoPtr_GetDeviceId_Public_Virtual_Final_New_INullDeviceID_INullDevice_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr2 = value;
             INullDeviceID result;
             // A zero native result becomes null; anything else goes through the object pool, so
             // the same native object can map to the same wrapper.
-            if (intPtr2 == IntPtr.Zero)
+            if (value == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<INullDeviceID>(intPtr2);
+                result = Il2CppObjectPool.Get<INullDeviceID>(value);
             }
             return result;
         }
@@ -65,15 +64,14 @@ namespace Pellatia.Input
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(device);
             IntPtr value = IL2CPP.il2cpp_runtime_invoke(NullDeviceIdProvider.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_INullDevice_INullDeviceID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr2 = value;
             INullDevice result;
-            if (intPtr2 == IntPtr.Zero)
+            if (value == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<INullDevice>(intPtr2);
+                result = Il2CppObjectPool.Get<INullDevice>(value);
             }
             return result;
         }

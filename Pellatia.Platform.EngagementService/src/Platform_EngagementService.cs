@@ -202,10 +202,9 @@ namespace Pellatia.Platform.EngagementService
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(@object);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Pellatia.Platform.EngagementService.PrimaryUserEngagedEvent.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
 			// A zero return maps to null. Otherwise, Il2CppObjectPool.Get returns a wrapper for
 			// the native IAsyncResult.
-			return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.IAsyncResult>(intPtr2);
+			return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.IAsyncResult>(intPtr);
 		}
 
 		[CallerCount(0)]
@@ -293,9 +292,8 @@ namespace Pellatia.Platform.EngagementService
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(@object);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Pellatia.Platform.EngagementService.PrimaryUserDisengagedEvent.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
 			// A zero pointer from the runtime becomes null instead of an empty wrapper.
-			return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.IAsyncResult>(intPtr2);
+			return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.IAsyncResult>(intPtr);
 		}
 
 		[CallerCount(0)]
@@ -385,10 +383,9 @@ namespace Pellatia.Platform.EngagementService
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(@object);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Pellatia.Platform.EngagementService.PrimaryUserInputDeviceLostEvent.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
 			// A zero pointer maps to null. Otherwise, the native IAsyncResult is wrapped through
 			// the object pool.
-			return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.IAsyncResult>(intPtr2);
+			return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.IAsyncResult>(intPtr);
 		}
 
 		[CallerCount(0)]

@@ -66,10 +66,9 @@ public class ISaveSegment : Il2CppObjectBase
             // override runs.
             nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Buffer_Public_Abstract_Virtual_New_get_FastList_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref value);
             Il2CppException.RaiseExceptionIfNecessary(value);
-            nint intPtr2 = intPtr;
             // A null native pointer maps to null; otherwise the object pool returns the wrapper
             // cached for that pointer, so repeated reads of one buffer yield the same wrapper.
-            return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.FastList<byte>>(intPtr2) : null;
+            return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.FastList<byte>>(intPtr) : null;
         }
         [CallerCount(0)]
         set

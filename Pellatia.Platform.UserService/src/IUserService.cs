@@ -325,8 +325,7 @@ namespace Pellatia.Platform.UserService
                 {
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Simulator_Public_Abstract_Virtual_New_get_IUserServiceSimulator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    IntPtr intPtr2 = intPtr;
-                    return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IUserServiceSimulator>(intPtr2);
+                    return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IUserServiceSimulator>(intPtr);
                 }
             }
         }
@@ -342,8 +341,7 @@ namespace Pellatia.Platform.UserService
                 {
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_UserDeviceAssociationProvider_Public_Abstract_Virtual_New_get_IUserDeviceAssociationProvider_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    IntPtr intPtr2 = intPtr;
-                    return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IUserDeviceAssociationProvider>(intPtr2);
+                    return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IUserDeviceAssociationProvider>(intPtr);
                 }
             }
         }
@@ -359,8 +357,7 @@ namespace Pellatia.Platform.UserService
                 {
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_PlatformPrimaryUserDeviceAssociation_Public_Abstract_Virtual_New_get_IPlatformPrimaryUserDeviceAssociation_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    IntPtr intPtr2 = intPtr;
-                    return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IPlatformPrimaryUserDeviceAssociation>(intPtr2);
+                    return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IPlatformPrimaryUserDeviceAssociation>(intPtr);
                 }
             }
         }

@@ -157,10 +157,9 @@ public sealed class DeviceAssociationChangedEvent : Il2CppSystem.MulticastDelega
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(@object);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_DeviceAssociation_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr2 = intPtr;
 		// A zero result maps to null. Any other pointer is wrapped through the object pool rather
 		// than with a fresh wrapper each time.
-		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.IAsyncResult>(intPtr2);
+		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.IAsyncResult>(intPtr);
 	}
 
 	[CallerCount(0)]

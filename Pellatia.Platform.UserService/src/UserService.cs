@@ -615,7 +615,6 @@ namespace Pellatia.Platform.UserService
                 IntPtr* ptr = null;
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserService<TUserServiceImpl, TUser, TDeviceId>.NativeMethodInfoPtr_get_Simulator_Public_Virtual_Final_New_get_IUserServiceSimulator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 IUserServiceSimulator result;
                 if ((IntPtr)0 == intPtr2)
                 {
@@ -623,7 +622,7 @@ namespace Pellatia.Platform.UserService
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<IUserServiceSimulator>(intPtr3);
+                    result = Il2CppObjectPool.Get<IUserServiceSimulator>(intPtr2);
                 }
                 return result;
             }
@@ -643,7 +642,6 @@ namespace Pellatia.Platform.UserService
                 IntPtr* ptr = null;
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserService<TUserServiceImpl, TUser, TDeviceId>.NativeMethodInfoPtr_get_UserDeviceAssociationProvider_Public_Virtual_Final_New_get_IUserDeviceAssociationProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 IUserDeviceAssociationProvider result;
                 if ((IntPtr)0 == intPtr2)
                 {
@@ -651,7 +649,7 @@ namespace Pellatia.Platform.UserService
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<IUserDeviceAssociationProvider>(intPtr3);
+                    result = Il2CppObjectPool.Get<IUserDeviceAssociationProvider>(intPtr2);
                 }
                 return result;
             }
@@ -671,7 +669,6 @@ namespace Pellatia.Platform.UserService
                 IntPtr* ptr = null;
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserService<TUserServiceImpl, TUser, TDeviceId>.NativeMethodInfoPtr_get_PlatformPrimaryUserDeviceAssociation_Public_Virtual_Final_New_get_IPlatformPrimaryUserDeviceAssociation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 IPlatformPrimaryUserDeviceAssociation result;
                 if ((IntPtr)0 == intPtr2)
                 {
@@ -679,7 +676,7 @@ namespace Pellatia.Platform.UserService
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<IPlatformPrimaryUserDeviceAssociation>(intPtr3);
+                    result = Il2CppObjectPool.Get<IPlatformPrimaryUserDeviceAssociation>(intPtr2);
                 }
                 return result;
             }

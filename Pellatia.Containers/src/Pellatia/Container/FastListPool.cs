@@ -40,15 +40,14 @@ namespace Pellatia.Container
 				// Static field read copies the stored reference into a local; zero means the
 				// native buffer list is not created yet.
 				IL2CPP.il2cpp_field_static_get_value(FastListPool<T>.NativeFieldInfoPtr_s_Buffers, &intPtr);
-				IntPtr intPtr2 = intPtr;
 				FastList<PooledFastList<T>> result;
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<FastList<PooledFastList<T>>>(intPtr2);
+					result = Il2CppObjectPool.Get<FastList<PooledFastList<T>>>(intPtr);
 				}
 				return result;
 			}

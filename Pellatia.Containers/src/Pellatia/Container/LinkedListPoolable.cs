@@ -73,12 +73,10 @@ namespace Pellatia.Container
                 // Checked before the result is touched, because the returned pointer has no
                 // meaning when the call threw.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 // A zero pointer means the native list has no first node, for example when it is
                 // empty. It maps to null instead of a wrapper around address zero.
-                bool flag2 = intPtr2 == IntPtr.Zero;
                 LinkedListNode<T> result;
-                if (flag2)
+                if (intPtr2 == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -86,7 +84,7 @@ namespace Pellatia.Container
                 {
                     // The object pool hands back a managed wrapper for the native node, so a node
                     // is reached through this wrapper type and not a fresh copy of the data.
-                    result = Il2CppObjectPool.Get<LinkedListNode<T>>(intPtr3);
+                    result = Il2CppObjectPool.Get<LinkedListNode<T>>(intPtr2);
                 }
                 return result;
             }
@@ -102,16 +100,14 @@ namespace Pellatia.Container
                 // Same pattern as First: an empty list yields null, not an exception raised here.
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LinkedListPoolable<T>.NativeMethodInfoPtr_get_Last_Public_get_LinkedListNode_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
-                bool flag2 = intPtr2 == IntPtr.Zero;
                 LinkedListNode<T> result;
-                if (flag2)
+                if (intPtr2 == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<LinkedListNode<T>>(intPtr3);
+                    result = Il2CppObjectPool.Get<LinkedListNode<T>>(intPtr2);
                 }
                 return result;
             }
@@ -206,16 +202,14 @@ namespace Pellatia.Container
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(node);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LinkedListPoolable<T>.NativeMethodInfoPtr_Remove_Public_LinkedListNode_1_T_LinkedListNode_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
             Il2CppException.RaiseExceptionIfNecessary(value);
-            IntPtr intPtr2 = intPtr;
-            bool flag2 = intPtr == IntPtr.Zero;
             LinkedListNode<T> result;
-            if (flag2)
+            if (intPtr == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<LinkedListNode<T>>(intPtr2);
+                result = Il2CppObjectPool.Get<LinkedListNode<T>>(intPtr);
             }
             return result;
         }
@@ -236,16 +230,14 @@ namespace Pellatia.Container
             void** ptr = null;
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LinkedListPoolable<T>.NativeMethodInfoPtr_RemoveFirst_Public_LinkedListNode_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
             Il2CppException.RaiseExceptionIfNecessary(value);
-            IntPtr intPtr2 = intPtr;
-            bool flag2 = intPtr == IntPtr.Zero;
             LinkedListNode<T> result;
-            if (flag2)
+            if (intPtr == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<LinkedListNode<T>>(intPtr2);
+                result = Il2CppObjectPool.Get<LinkedListNode<T>>(intPtr);
             }
             return result;
         }
@@ -266,16 +258,14 @@ namespace Pellatia.Container
             void** ptr = null;
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LinkedListPoolable<T>.NativeMethodInfoPtr_RemoveLast_Public_LinkedListNode_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
             Il2CppException.RaiseExceptionIfNecessary(value);
-            IntPtr intPtr2 = intPtr;
-            bool flag2 = intPtr == IntPtr.Zero;
             LinkedListNode<T> result;
-            if (flag2)
+            if (intPtr == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<LinkedListNode<T>>(intPtr2);
+                result = Il2CppObjectPool.Get<LinkedListNode<T>>(intPtr);
             }
             return result;
         }

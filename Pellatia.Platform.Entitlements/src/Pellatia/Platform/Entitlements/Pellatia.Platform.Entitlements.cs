@@ -76,16 +76,16 @@ public sealed class RefreshCallback : Il2CppSystem.MulticastDelegate
 
 	public static RefreshCallback operator -(RefreshCallback a, RefreshCallback b)
 	{
-		Il2CppSystem.Delegate obj = Il2CppSystem.Delegate.Remove(a, b);
-		object obj2;
-		if (obj == null)
+		Il2CppSystem.Delegate remaining = Il2CppSystem.Delegate.Remove(a, b);
+		RefreshCallback result;
+		if (remaining == null)
 		{
-			obj2 = null;
+			result = null;
 		}
 		else
 		{
-			obj2 = obj.Cast<RefreshCallback>();
+			result = remaining.Cast<RefreshCallback>();
 		}
-		return (RefreshCallback)obj2;
+		return result;
 	}
 }

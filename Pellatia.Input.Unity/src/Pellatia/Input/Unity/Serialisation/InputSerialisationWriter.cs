@@ -51,7 +51,6 @@ public sealed class InputSerialisationWriter : Il2CppSystem.ValueType
         byte* num = null;
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Finish_Public_Il2CppStructArray_1_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)num, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr intPtr2 = intPtr;
         Il2CppStructArray<byte> obj;
         if (intPtr == IntPtr.Zero)
         {
@@ -59,7 +58,7 @@ public sealed class InputSerialisationWriter : Il2CppSystem.ValueType
         }
         else
         {
-            obj = Il2CppObjectPool.Get<Il2CppStructArray<byte>>(intPtr2);
+            obj = Il2CppObjectPool.Get<Il2CppStructArray<byte>>(intPtr);
         }
         return obj;
     }
